@@ -1,0 +1,2 @@
+namespace CommonClassLibrary.My {
+}
