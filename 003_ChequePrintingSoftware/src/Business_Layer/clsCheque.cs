@@ -719,19 +719,19 @@ namespace Business_Layer
                     {
                         if ((string)dstTemp.Tables[0].Rows[i]["PerticularsName"] == "txtPayeeName1")
                         {
-                            amt1.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
+                            payee1.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }
                         else if ((string)dstTemp.Tables[0].Rows[i]["PerticularsName"] == "txtPayeeName2")
                         {
-                            amt2.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
+                            payee2.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }
                         else if ((string)dstTemp.Tables[0].Rows[i]["PerticularsName"] == "txtAmountInWords1")
                         {
-                            payee1.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
+                            amt1.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }
                         else if ((string)dstTemp.Tables[0].Rows[i]["PerticularsName"] == "txtAmountInWords2")
                         {
-                            payee2.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
+                            amt2.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }
                     }
                 }

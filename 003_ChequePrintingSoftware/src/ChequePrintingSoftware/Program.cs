@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ChequePrintingSoftware.Modules;
+using Modules;
 using CryptoGraphy;
 
 namespace ChequePrintingSoftware
@@ -21,9 +21,9 @@ namespace ChequePrintingSoftware
             {
                 GlobalVar.getWindowsConfig();
                 GlobalVar.macAddress = ConfigurationInfo.getMacAddress();
-                // The status string "running" is what routes to reactivation here, so that form
-                // opens instead of login.
-                if (GlobalVar.softwareExpiryStatus == "running") {
+                // An expired copy (frmMainMDI writes "expired" when the status server says so)
+                // routes to reactivation here, so that form opens instead of login.
+                if (GlobalVar.softwareExpiryStatus == "expired") {
                     GlobalVar.setConnectionString();
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);

@@ -990,12 +990,12 @@ namespace ChequePrintingSoftware
             {
                 // ValidateKey returning 0 means the key is not allowed, and marking it handled
                 // drops the character.
-                if (Modules.GlobalVar.objGeneral.ValidateKey(Convert.ToInt32(e.KeyChar), CommonClassLibrary.CommonClassLibrary.EnumInputType.modObject_mNumeric, false) == 0)
+                if (Modules.GlobalVar.objGeneral.ValidateKey(Convert.ToInt32(e.KeyChar), CommonClassLibrary.CommonClassLibrary.EnumInputType.itInteger, false) == 0)
                     e.Handled = true;
             }
             catch (Exception ex)
             {
-                Modules.GlobalVar.objMsgBox.DisplayMessage(ex.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.modObject_Errors, Modules.GlobalVar.mstrCompName, false);
+                Modules.GlobalVar.objMsgBox.DisplayMessage(ex.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information, Modules.GlobalVar.mstrCompName, false);
             }
         }
 
@@ -1004,12 +1004,12 @@ namespace ChequePrintingSoftware
             //'Trap For Only Numeric Entry
             try
             {
-                if (Modules.GlobalVar.objGeneral.ValidateKey(Convert.ToInt32(e.KeyChar), CommonClassLibrary.CommonClassLibrary.EnumInputType.modObject_mNumeric, false) == 0)
+                if (Modules.GlobalVar.objGeneral.ValidateKey(Convert.ToInt32(e.KeyChar), CommonClassLibrary.CommonClassLibrary.EnumInputType.itInteger, false) == 0)
                     e.Handled = true;
             }
             catch (Exception ex)
             {
-                Modules.GlobalVar.objMsgBox.DisplayMessage(ex.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.modObject_Errors, Modules.GlobalVar.mstrCompName, false);
+                Modules.GlobalVar.objMsgBox.DisplayMessage(ex.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information, Modules.GlobalVar.mstrCompName, false);
             }
         }
         #endregion

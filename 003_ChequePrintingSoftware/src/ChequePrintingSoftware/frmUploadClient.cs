@@ -1,7 +1,7 @@
 namespace ChequePrintingSoftware
 {
-    using ChequePrintingSoftware.Business_Layer;
-    using ChequePrintingSoftware.Modules;
+    using Business_Layer;
+    using Modules;
     using CommonClassLibrary;
     using System;
     using System.ComponentModel;
@@ -262,7 +262,7 @@ namespace ChequePrintingSoftware
                 this.lblMessage.Text = "";
                 var KeyChar = (int) e.KeyChar;
                 var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.nInt;
+                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itInteger;
                 var Arguments = false;
                 var cmp = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
                 if (cmp == 0)
@@ -274,7 +274,7 @@ namespace ChequePrintingSoftware
                 var exception = exception1;
                 var DisplayMessage = GlobalVar.objMsgBox;
                 var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.OkayBtn;
+                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
                 var companyName = GlobalVar.mstrCompName;
                 var ans = false;
                 DisplayMessage.DisplayMessage(message, type, companyName, ans);
@@ -288,7 +288,7 @@ namespace ChequePrintingSoftware
                 this.lblMessage.Text = "";
                 var KeyChar = (int) e.KeyChar;
                 var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.nNumeric;
+                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itPhone;
                 var Arguments = false;
                 var strVlaue = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
                 if (strVlaue == 0)
@@ -300,7 +300,7 @@ namespace ChequePrintingSoftware
                 var exception = exception1;
                 var DisplayMessage = GlobalVar.objMsgBox;
                 var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.OkayBtn;
+                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
                 var companyName = GlobalVar.mstrCompName;
                 var ans = false;
                 DisplayMessage.DisplayMessage(message, type, companyName, ans);
@@ -314,7 +314,7 @@ namespace ChequePrintingSoftware
                 this.lblMessage.Text = "";
                 var KeyChar = (int) e.KeyChar;
                 var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.nAsciiNameCapsWithSpace;
+                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itAplha;
                 var Arguments = false;
                 var strVlaue = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
                 if (strVlaue == 0)
@@ -326,7 +326,7 @@ namespace ChequePrintingSoftware
                 var exception = exception1;
                 var DisplayMessage = GlobalVar.objMsgBox;
                 var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.OkayBtn;
+                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
                 var companyName = GlobalVar.mstrCompName;
                 var ans = false;
                 DisplayMessage.DisplayMessage(message, type, companyName, ans);

@@ -95,7 +95,7 @@ namespace Connection_Layer
         }
 
         //Define the Execute method
-        public DataSet Execute(string query)
+        public DataSet Execute(string query, params object[] values)
         {
             try
             {
@@ -108,6 +108,9 @@ namespace Connection_Layer
                 // The command must carry the pending transaction, if any, or OLE DB rejects it
                 // while a transaction is active on the connection.
                 cmd.Transaction = trans;
+                // Each value binds to the next ? of the query, in order.
+                foreach (object value in values)
+                    cmd.Parameters.AddWithValue("?", value);
                 da = new OleDbDataAdapter(cmd);
 
                 da.Fill(ds);
@@ -124,7 +127,7 @@ namespace Connection_Layer
             }
         }
 
-        public Boolean ExcecuteCmd(string query)
+        public Boolean ExcecuteCmd(string query, params object[] values)
         {
             try
             {
@@ -134,6 +137,9 @@ namespace Connection_Layer
                 ds = new DataSet();
                 cmd = new OleDbCommand(query, ObjConn);
                 cmd.Transaction = trans;
+                // Each value binds to the next ? of the query, in order.
+                foreach (object value in values)
+                    cmd.Parameters.AddWithValue("?", value);
 
                 cmd.ExecuteNonQuery();
 

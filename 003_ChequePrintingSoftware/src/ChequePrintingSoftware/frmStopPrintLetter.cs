@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace ChequePrintingSoftware
+{
+    // Placeholder until this screen's issue lands.
+    public partial class frmStopPrintLetter : Form
+    {
+        public frmStopPrintLetter() { }
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
+using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
+using CommonClassLibrary.CommonClassLibrary;
+using CryptoGraphy;
+
+namespace Modules
+{
+    /// <summary>
+    /// Shared state of the program: its names, the licence and database settings kept in the
+    /// registry, the cheque layout being edited and the currency wording of the chosen book.
+    /// </summary>
+    static class GlobalVar
+    {
+        #region Names
+
+        // The company key under which the registry keeps the settings, and the message caption.
+        public static string mstrCompName = "Cheque Printing";
+        public static string msgBoxTitle = "Cheque Printing Software";
+        // The main window's title and the application key in the registry.
+        public static string mstrSoftwareName = "Cheque Printing Software";
+        // The product name that the status check sends and the serial and unlock keys are made for.
+        public static string softwareEdition = "ChequePrintingSoftware";
+
+        #endregion
+
+        #region Licence and settings
+
+        public static string trialKeyWord = "trial";
+        public static string fullKeyWord = "full";
+        public static string softwareType = string.Empty;
+        public static string softwareExpiryStatus = string.Empty;
+        public static string macAddress = string.Empty;
+        // The printer chosen in Printer Setup; empty prints on the default printer.
+        public static string printerName = string.Empty;
+
+        public static void getWindowsConfig()
+        {
+            softwareType = ConfigurationInfo.GetKeyValue("SoftwareType", mstrCompName, mstrSoftwareName);
+            softwareExpiryStatus = ConfigurationInfo.GetKeyValue("SoftwareStatus", mstrCompName, mstrSoftwareName);
+            dataSource = ConfigurationInfo.GetKeyValue("DataSource", mstrCompName, mstrSoftwareName);
+            printerName = ConfigurationInfo.GetKeyValue("PrinterName", mstrCompName, mstrSoftwareName);
+        }
+
+        public static void setWindowsConfig(string type, string status)
+        {
+            ConfigurationInfo.SetKeyValue("SoftwareType", type, mstrCompName, mstrSoftwareName);
+            ConfigurationInfo.SetKeyValue("SoftwareStatus", status, mstrCompName, mstrSoftwareName);
+            softwareType = type;
+            softwareExpiryStatus = status;
+        }
+
+        #endregion
+
+        #region Database
+
+        public static string dataSource = string.Empty;
+        public static string dbPassword = "YOUR_DATABASE_PASSWORD";
+        public static string connectionString = string.Empty;
+
+        public static void setConnectionString()
+        {
+            connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + "\\\\" + dataSource + @"\CP\cheque.accdb;Persist Security Info=False;Jet OLEDB:Database Password=" + dbPassword;
+        }
+
+        public static bool checkDbConfig()
+        {
+            try
+            {
+                setConnectionString();
+                using (OleDbConnection cn = new OleDbConnection(connectionString))
+                {
+                    cn.Open();
+                    return true;
+                }
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        #endregion
+
+        #region Users
+
+        private const string cryptoKey = "<crypto-key>";
+
+        /// <summary>
+        /// TripleDES of the text with the key (its MD5 hash when useHashing), as Base64; the same
+        /// text always gives the same result.
+        /// </summary>
+        public static string Encrypt(string toEncrypt, bool useHashing)
+        {
+            byte[] keyArray;
+            byte[] toEncryptArray = Encoding.UTF8.GetBytes(toEncrypt);
+            if (useHashing)
+            {
+                using (MD5 md5 = MD5.Create())
+                    keyArray = md5.ComputeHash(Encoding.UTF8.GetBytes(cryptoKey));
+            }
+            else
+                keyArray = Encoding.UTF8.GetBytes(cryptoKey.PadRight(24).Substring(0, 24));
+
+            using (TripleDES tdes = TripleDES.Create())
+            {
+                tdes.Key = keyArray;
+                tdes.Mode = CipherMode.ECB;
+                tdes.Padding = PaddingMode.PKCS7;
+                byte[] resultArray = tdes.CreateEncryptor().TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+                return Convert.ToBase64String(resultArray, 0, resultArray.Length);
+            }
+        }
+
+        private static readonly Random random = new Random();
+
+        public static string GetRandomString(int length, bool lowerCase)
+        {
+            StringBuilder builder = new StringBuilder(length);
+            for (int i = 0; i < length; i++)
+                builder.Append((char)random.Next('A', 'Z' + 1));
+            return lowerCase ? builder.ToString().ToLower() : builder.ToString();
+        }
+
+        #endregion
+
+        #region Layout
+
+        public static int totalChqPerticularNumber = 12;
+        // Each entry: IsTaken ("1"/"0"), X, Y, width, control name.
+        public static List<string[]> collLabelXY = new List<string[]>();
+        public static int chqMaxWidth = 775;
+        public static int chqMaxHeight = 377;
+        public static int chqLabelMaxX = 700;
+        public static int chqLabelMaxY = 355;
+        public static Color labelColor = Color.LightYellow;
+        public static Color scrollerColor = Color.SteelBlue;
+        public static int layoutID = 0;
+
+        public static int mmToPixel(string mm)
+        {
+            return (int)Math.Round(double.Parse(mm) * 96 / 25.4);
+        }
+
+        public static double PixelToMM(int pixel)
+        {
+            return Math.Round(pixel * 25.4 / 96, 2);
+        }
+
+        public static double PixelToMM(string pixel)
+        {
+            return PixelToMM(int.Parse(pixel));
+        }
+
+        #endregion
+
+        #region Main window, reports and currency
+
+        public static Color unused = Color.White;
+        public static Color issued = Color.LightGreen;
+        public static Color clear = Color.LightBlue;
+        public static Color returns = Color.Orange;
+        public static Color stop = Color.LightCoral;
+        public static Color cancel = Color.LightGray;
+
+        public static int clientID = 0;
+
+        public enum enReportType { rptCheque, rptAccount }
+        public static enReportType ReportName;
+
+        public static bool isMillion = false;
+        public static bool isOnly = false;
+        public static string currency = string.Empty;
+        public static string subCurrency = string.Empty;
+        public static string currSymbol = string.Empty;
+
+        public static clsGeneral objGeneral = new clsGeneral();
+        public static clsAsyMessagebox objMsgBox = new clsAsyMessagebox();
+
+        #endregion
+    }
+}
