@@ -177,6 +177,52 @@ namespace Modules
         public static string subCurrency = string.Empty;
         public static string currSymbol = string.Empty;
 
+        private static readonly string[] ones = { "", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
+        private static readonly string[] tens = { "", "", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
+
+        /// <summary>
+        /// The amount in words in the chosen currency's wording: lakh and crore, or million and
+        /// billion when isMillion; the currency, then the sub-currency for the paise or cents;
+        /// "Only" at the end when isOnly. 1250.50 reads "One Thousand Two Hundred Fifty Rupees and
+        /// Fifty Paise Only".
+        /// </summary>
+        public static string AmountInWords(decimal amount)
+        {
+            long whole = (long)Math.Floor(amount);
+            int fraction = (int)Math.Round((amount - whole) * 100);
+            string words = NumberInWords(whole) + " " + currency;
+            if (fraction > 0)
+                words += " and " + NumberInWords(fraction) + " " + subCurrency;
+            if (isOnly)
+                words += " Only";
+            return words.Trim();
+        }
+
+        private static string NumberInWords(long number)
+        {
+            if (number == 0)
+                return "Zero";
+            long[] units = isMillion ? new long[] { 1000000000, 1000000, 1000, 100 } : new long[] { 10000000, 100000, 1000, 100 };
+            string[] names = isMillion ? new[] { "Billion", "Million", "Thousand", "Hundred" } : new[] { "Crore", "Lakh", "Thousand", "Hundred" };
+            StringBuilder words = new StringBuilder();
+            for (int i = 0; i < units.Length; i++)
+            {
+                if (number >= units[i])
+                {
+                    words.Append(NumberInWords(number / units[i])).Append(' ').Append(names[i]).Append(' ');
+                    number %= units[i];
+                }
+            }
+            if (number >= 20)
+            {
+                words.Append(tens[number / 10]).Append(' ');
+                number %= 10;
+            }
+            if (number > 0)
+                words.Append(ones[number]);
+            return words.ToString().Trim();
+        }
+
         public static clsGeneral objGeneral = new clsGeneral();
         public static clsAsyMessagebox objMsgBox = new clsAsyMessagebox();
 
