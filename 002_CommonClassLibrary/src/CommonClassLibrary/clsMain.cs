@@ -16,11 +16,11 @@ namespace CommonClassLibrary.CommonClassLibrary
     public class clsMain
     {
         /// <summary>
-        /// VBByRefStr passes the VB-style string by reference as an ANSI buffer, which the
-        /// null-separated driver and attribute lists rely on.
+        /// The attribute list goes as its ANSI bytes, so the null-separated pairs arrive whole
+        /// (Mono cuts a marshalled string, VBByRefStr too, at its first null).
         /// </summary>
         [DllImport("ODBCCP32.DLL", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
-        private static extern int SQLConfigDataSource(int hwndParent, int fRequest, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpszDriver, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpszAttributes);
+        private static extern int SQLConfigDataSource(int hwndParent, int fRequest, string lpszDriver, byte[] lpszAttributes);
 
         /// <summary>
         /// Request codes for SQLConfigDataSource; only ODBC_ADD_SYS_DSN is used here, which
@@ -48,10 +48,10 @@ namespace CommonClassLibrary.CommonClassLibrary
         public string mstrCompName;
 
         /// <summary>
-        /// Never assigned in this class, so an error caught in SetForm only reaches the user if
-        /// this is set elsewhere.
+        /// Set by the caller, like the settings above; an error caught in SetForm is shown through
+        /// it.
         /// </summary>
-        private clsAsyMessagebox objAsmMsg;
+        public clsAsyMessagebox objAsmMsg;
 
         #endregion
 
@@ -72,10 +72,11 @@ namespace CommonClassLibrary.CommonClassLibrary
                 }
 
                 // The background is loaded only when both the flag is set and a file name is
-                // given.
+                // given. It is read through a stream: Mono's Image.FromFile hands the backslash path
+                // to GDI+ unmapped.
                 if (blnBackground && Operators.CompareString(strBackground, "", false) != 0)
                 {
-                    objForm.BackgroundImage = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Images\" + strBackground);
+                    objForm.BackgroundImage = Image.FromStream(System.IO.File.OpenRead(System.Windows.Forms.Application.StartupPath + @"\Images\" + strBackground));
                     objForm.BackgroundImageLayout = ImageLayout.Center;
                 }
 
@@ -214,7 +215,7 @@ namespace CommonClassLibrary.CommonClassLibrary
             attbString = attbString + "Trusted_Connection=no" + Constants.vbNullChar;
 
             // A zero window handle means no configuration dialog is shown.
-            nRet = SQLConfigDataSource(0, ODBC_ADD_SYS_DSN, ref cZDriver, ref attbString);
+            nRet = SQLConfigDataSource(0, ODBC_ADD_SYS_DSN, cZDriver, System.Text.Encoding.Default.GetBytes(attbString));
             return nRet;
         }
 

@@ -18,7 +18,7 @@ namespace CommonClassLibrary.CommonClassLibrary
                 return functionReturnValue;
             }
 
-            if (Convert.ToDateTime(dtDate).Date.CompareTo(Conversions.ToDate("")) != 0)
+            if (Convert.ToDateTime(dtDate).Date.CompareTo(DateTime.MinValue) != 0)
             {
                 // Fields are read as dd/mm/yyyy, e.g. "29/02/2024" gives DateSerial(2024, 2, 29).
                 dtDate = Conversions.ToString(DateAndTime.DateSerial(Conversions.ToInteger(Strings.Right(strDate, 4)), Conversions.ToInteger(Strings.Mid(strDate, 4, 2)), Conversions.ToInteger(Strings.Left(strDate, 2))));

@@ -7,12 +7,12 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace CommonClassLibrary.CommonClassLibrary {
     /// <summary>
     /// Key filtering, e-mail and percentage checks, and rounding and formatting of amounts and
-    /// quantities. Methods that read objMain need it assigned first, or they throw
+    /// quantities. Methods that read objMain need the caller to set it first, or they throw
     /// NullReferenceException.
     /// </summary>
     public class clsGeneral {
         public short KeyAscii;
-        private clsMain objMain; // CommonClassLibrary.clsMain
+        public clsMain objMain; // CommonClassLibrary.clsMain, set by the caller
         [DllImport("user32", CharSet = CharSet.Ansi, SetLastError = true, ExactSpelling = true)]
         private static extern int GetDesktopWindow();
 
@@ -634,7 +634,7 @@ namespace CommonClassLibrary.CommonClassLibrary {
             string rtnstr;
             int intCtr;
             string strTmp = "";
-            if (intDecimalDigits != 0) {
+            if (intDecimalDigits > 0) {
                 strTmp = ".";
             }
 
