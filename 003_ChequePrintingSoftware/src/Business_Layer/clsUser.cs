@@ -185,6 +185,29 @@ namespace Business_Layer
             }
         }
 
+        // A login holds only while the user's status is the mark written with its password, which
+        // InactivateAllUsers overwrites when the copy expires.
+        public bool CheckLogin()
+        {
+            try
+            {
+                this.strQuery = "SELECT UserId FROM tblUserMaster WHERE UserName = ? AND [Password] = ? AND UserStatus = ?";
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, userName, password, GlobalVar.Encrypt(password + "YOUR_SALT_HERE" + userName, true));
+                if (dstTemp.Tables[0].Rows.Count > 0)
+                {
+                    userId = Convert.ToInt32(dstTemp.Tables[0].Rows[0]["UserId"]);
+                    return true;
+                }
+                else
+                { return false; }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
         public bool GetUser(ref DataSet dstTemp,int pId)
         {
             try
