@@ -390,7 +390,6 @@ namespace ChequePrintingSoftware
             this.mnuRegister.Name = "mnuRegister";
             this.mnuRegister.Size = new System.Drawing.Size(169, 22);
             this.mnuRegister.Text = "Registration";
-            this.mnuRegister.Visible = false;
             this.mnuRegister.Click += new System.EventHandler(this.mnuRegister_Click);
             // 
             // toolStripMenuItem2

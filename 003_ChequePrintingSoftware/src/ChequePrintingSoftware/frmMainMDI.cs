@@ -99,7 +99,9 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                Application.Exit();
+                // Application.Exit closes this form again; Mono does not guard that re-entry.
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                    Application.Exit();
             }
             catch
             {
