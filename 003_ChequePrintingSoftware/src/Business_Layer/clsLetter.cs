@@ -115,7 +115,7 @@ namespace Business_Layer
             objClsCheque.setCurrencyData(row["CurrencyId"].ToString());
             return string.Format("PAYMENT VOUCHER\r\n{0}\r\n\r\nVoucher Date : {1:dd/MM/yyyy}\r\nPaid To      : {2}\r\nCheque No    : {3}\r\nCheque Date  : {4:dd/MM/yyyy}\r\n"
                 + "Bank         : {5}\r\nAccount No   : {6}\r\nAmount       : {7} {8:0.00}\r\nIn Words     : {9}\r\n\r\n\r\n"
-                + "Prepared By          Authorised Signatory          Receiver's Signature",
+                + "Prepared By      Authorised Signatory      Received By",
                 row["CompanyName"], DateTime.Today, row["ClientName"], row["ChequeNo"], row["PrintedDate"],
                 row["BankName"], row["AccountNo"], GlobalVar.currSymbol, row["Amount"], GlobalVar.AmountInWords(Convert.ToDecimal(row["Amount"])));
         }

@@ -157,14 +157,14 @@ namespace ChequePrintingSoftware
             this.txtLetter.Name = "txtLetter";
             this.txtLetter.ReadOnly = true;
             this.txtLetter.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtLetter.Size = new System.Drawing.Size(541, 360);
+            this.txtLetter.Size = new System.Drawing.Size(541, 400);
             this.txtLetter.TabIndex = 1;
             // 
             // groupButtons
             // 
             this.groupButtons.Controls.Add(this.btnExit);
             this.groupButtons.Controls.Add(this.btnPrint);
-            this.groupButtons.Location = new System.Drawing.Point(393, 519);
+            this.groupButtons.Location = new System.Drawing.Point(393, 559);
             this.groupButtons.Name = "groupButtons";
             this.groupButtons.Size = new System.Drawing.Size(160, 49);
             this.groupButtons.TabIndex = 2;
@@ -197,7 +197,7 @@ namespace ChequePrintingSoftware
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(568, 580);
+            this.ClientSize = new System.Drawing.Size(568, 620);
             this.Controls.Add(this.groupButtons);
             this.Controls.Add(this.txtLetter);
             this.Controls.Add(this.groupSelection);
