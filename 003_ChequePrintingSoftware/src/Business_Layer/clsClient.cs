@@ -10,6 +10,14 @@ namespace Business_Layer
 
         private string strQuery = string.Empty;
 
+        private int clientId;
+
+        public int ClientId
+        {
+            get { return clientId; }
+            set { clientId = value; }
+        }
+
         private string clientName;
 
         public string ClientName
@@ -49,6 +57,74 @@ namespace Business_Layer
                     this.ObjClsConn.CommitTransaction();
                     return true;
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        public bool UpdateClient()
+        {
+            try
+            {
+                this.ObjClsConn.OpenConnection();
+                this.ObjClsConn.BeginTransaction();
+                this.strQuery = "UPDATE tblClientMaster SET ClientName = ?, Address = ?, ContactNo = ? WHERE ClientId = ?";
+                if (!this.ObjClsConn.ExcecuteCmd(strQuery, clientName, address, contactNo, clientId))
+                {
+                    this.ObjClsConn.RollBackTransaction();
+                    return false;
+                }
+                else
+                {
+                    this.ObjClsConn.CommitTransaction();
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        public bool DeleteClient()
+        {
+            try
+            {
+                this.ObjClsConn.OpenConnection();
+                this.ObjClsConn.BeginTransaction();
+                this.strQuery = "DELETE FROM tblClientMaster WHERE ClientId = ?";
+                if (!this.ObjClsConn.ExcecuteCmd(strQuery, clientId))
+                {
+                    this.ObjClsConn.RollBackTransaction();
+                    return false;
+                }
+                else
+                {
+                    this.ObjClsConn.CommitTransaction();
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        public bool CheckAvailabilityForUpdate(string p)
+        {
+            try
+            {
+                this.strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = ? AND ClientId <> ?";
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, clientId);
+                if (dstTemp.Tables[0].Rows.Count > 0)
+                { return true; }
+                else
+                { return false; }
             }
             catch (Exception ex)
             {
