@@ -82,8 +82,10 @@ namespace ChequePrintingSoftware
             try
             {
                 objClsAccount.AccountId = 0;
-                cmbBank.SelectedIndex = -1;
-                cmbCompany.SelectedIndex = -1;
+                // Clearing a bound combo from any row but the first moves its list back to the
+                // first row, so each combo is cleared twice.
+                cmbBank.SelectedIndex = -1; cmbBank.SelectedIndex = -1;
+                cmbCompany.SelectedIndex = -1; cmbCompany.SelectedIndex = -1;
                 txtAccountNo.Text = "";
                 btnDelete.Enabled = false;
                 objClsAccount.GetAccount(ref dstGeneral);

@@ -222,7 +222,16 @@ namespace ChequePrintingSoftware
 
             File.WriteAllText(path, stringBuilder.ToString());
 
-            Process.Start(path);
+            // Where no program opens .csv files, Process.Start throws; the sample is written all
+            // the same, so its path is shown instead.
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Exception)
+            {
+                this.lblMessage.Text = path;
+            }
         }
 
         private bool ReadFile(string fullPath, string fileName)
