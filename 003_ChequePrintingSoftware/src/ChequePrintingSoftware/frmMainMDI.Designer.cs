@@ -122,7 +122,6 @@ namespace ChequePrintingSoftware
             this.mnuUser.Name = "mnuUser";
             this.mnuUser.Size = new System.Drawing.Size(152, 22);
             this.mnuUser.Text = "User";
-            this.mnuUser.Visible = false;
             this.mnuUser.Click += new System.EventHandler(this.mnuUser_Click);
             // 
             // mnuCompany
@@ -612,7 +611,6 @@ namespace ChequePrintingSoftware
             this.toolStripButton1.Size = new System.Drawing.Size(48, 36);
             this.toolStripButton1.Text = "Add User";
             this.toolStripButton1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripButton1.Visible = false;
             this.toolStripButton1.Click += new System.EventHandler(this.mnuUser_Click);
             // 
             // toolStripButton2
