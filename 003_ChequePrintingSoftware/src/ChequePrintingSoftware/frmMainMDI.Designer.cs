@@ -328,7 +328,6 @@ namespace ChequePrintingSoftware
             this.backupDatabaseToolStripMenuItem.Name = "backupDatabaseToolStripMenuItem";
             this.backupDatabaseToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
             this.backupDatabaseToolStripMenuItem.Text = "Backup Database";
-            this.backupDatabaseToolStripMenuItem.Visible = false;
             this.backupDatabaseToolStripMenuItem.Click += new System.EventHandler(this.mnuBackUp_Click);
             // 
             // reportToolStripMenuItem
