@@ -1,93 +1,19 @@
-using System;
-using System.Windows.Forms;
-using Business_Layer;
-using Modules;
-
 namespace ChequePrintingSoftware
 {
-    public partial class frmCancellation : Form
+    /// <summary>
+    /// The stop payment screen's choice of an issued cheque; its letter tells the bank the cheque
+    /// is cancelled, and printing sets the cheque to cancel.
+    /// </summary>
+    public class frmCancellation : frmStopPrintLetter
     {
-        clsLayout objClsLayout = new clsLayout();
-        clsCheque objClsCheque = new clsCheque();
-        clsLetter objClsLetter = new clsLetter();
-        // Each flag stays false while its combo is filled, so its SelectedIndexChanged handler
-        // does nothing during binding.
-        bool flagBank = false, flagAccount = false, flagBook = false, flagCheque = false;
-
         public frmCancellation()
         {
-            InitializeComponent();
+            this.Name = "frmCancellation";
+            this.Text = "Cancellation Letter";
         }
 
-        private void frmCancellation_Load(object sender, EventArgs e)
-        {
-            objClsCheque.fillComboBank(ref cmbBank);
-            flagBank = true;
-        }
-
-        private void cmbBank_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagBank && cmbBank.SelectedValue != null)
-            {
-                flagAccount = false;
-                objClsLayout.fillComboAccountMDI(ref cmbAccount, cmbBank.SelectedValue.ToString());
-                flagAccount = true;
-            }
-        }
-
-        private void cmbAccount_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagAccount && cmbAccount.SelectedValue != null)
-            {
-                flagBook = false;
-                objClsCheque.fillComboBookName(ref cmbBookName, cmbBank.SelectedValue.ToString(), cmbAccount.SelectedValue.ToString());
-                flagBook = true;
-            }
-        }
-
-        private void cmbBookName_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagBook && cmbBookName.SelectedValue != null)
-                fillCheques();
-        }
-
-        private void cmbChequeNo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagCheque && cmbChequeNo.SelectedValue != null)
-                txtLetter.Text = objClsLetter.CancellationLetter(cmbChequeNo.SelectedValue.ToString());
-        }
-
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            string chqId = cmbChequeNo.SelectedValue == null ? "" : cmbChequeNo.SelectedValue.ToString();
-            if (!objClsLetter.PrintLetter(txtLetter.Text, chqId, "cancel"))
-            {
-                MessageBox.Show("Letter Not Printed. Select an issued cheque.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-            MessageBox.Show("Letter Printed. The cheque is cancelled.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            // The cancelled cheque is no longer issued, so it leaves the list.
-            fillCheques();
-        }
-
-        private void btnExit_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                this.Dispose();
-                this.Close();
-            }
-            catch
-            {
-            }
-        }
-
-        private void fillCheques()
-        {
-            flagCheque = false;
-            objClsCheque.fillComboChequeNumberForSPI(ref cmbChequeNo, cmbBookName.SelectedValue.ToString());
-            flagCheque = true;
-            txtLetter.Text = "";
-        }
+        protected override string compose(string chqId) { return objClsLetter.CancellationLetter(chqId); }
+        protected override string newStatus { get { return "cancel"; } }
+        protected override string printedMessage { get { return "Letter Printed. The cheque is cancelled."; } }
     }
 }

@@ -9,7 +9,7 @@ namespace ChequePrintingSoftware
     {
         clsLayout objClsLayout = new clsLayout();
         clsCheque objClsCheque = new clsCheque();
-        clsLetter objClsLetter = new clsLetter();
+        private protected clsLetter objClsLetter = new clsLetter();
         // Each flag stays false while its combo is filled, so its SelectedIndexChanged handler
         // does nothing during binding.
         bool flagBank = false, flagAccount = false, flagBook = false, flagCheque = false;
@@ -18,6 +18,12 @@ namespace ChequePrintingSoftware
         {
             InitializeComponent();
         }
+
+        // What the screen writes, the status printing gives the cheque (none for null) and what it
+        // says after printing; frmCancellation and frmVoucher choose their own.
+        protected virtual string compose(string chqId) { return objClsLetter.StopPaymentLetter(chqId); }
+        protected virtual string newStatus { get { return "stop"; } }
+        protected virtual string printedMessage { get { return "Letter Printed. The cheque is stopped."; } }
 
         private void frmStopPrintLetter_Load(object sender, EventArgs e)
         {
@@ -54,20 +60,21 @@ namespace ChequePrintingSoftware
         private void cmbChequeNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (flagCheque && cmbChequeNo.SelectedValue != null)
-                txtLetter.Text = objClsLetter.StopPaymentLetter(cmbChequeNo.SelectedValue.ToString());
+                txtLetter.Text = compose(cmbChequeNo.SelectedValue.ToString());
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
             string chqId = cmbChequeNo.SelectedValue == null ? "" : cmbChequeNo.SelectedValue.ToString();
-            if (!objClsLetter.PrintLetter(txtLetter.Text, chqId, "stop"))
+            if (!objClsLetter.PrintLetter(txtLetter.Text, chqId, newStatus))
             {
-                MessageBox.Show("Letter Not Printed. Select an issued cheque.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Not Printed. Select an issued cheque.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            MessageBox.Show("Letter Printed. The cheque is stopped.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            // The stopped cheque is no longer issued, so it leaves the list.
-            fillCheques();
+            MessageBox.Show(printedMessage, GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            // A stopped or cancelled cheque is no longer issued, so it leaves the list.
+            if (newStatus != null)
+                fillCheques();
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -1,91 +1,19 @@
-using System;
-using System.Windows.Forms;
-using Business_Layer;
-using Modules;
-
 namespace ChequePrintingSoftware
 {
-    public partial class frmVoucher : Form
+    /// <summary>
+    /// The stop payment screen's choice of an issued cheque; it prints the cheque's payment
+    /// voucher and leaves its status as it is.
+    /// </summary>
+    public class frmVoucher : frmStopPrintLetter
     {
-        clsLayout objClsLayout = new clsLayout();
-        clsCheque objClsCheque = new clsCheque();
-        clsLetter objClsLetter = new clsLetter();
-        // Each flag stays false while its combo is filled, so its SelectedIndexChanged handler
-        // does nothing during binding.
-        bool flagBank = false, flagAccount = false, flagBook = false, flagCheque = false;
-
         public frmVoucher()
         {
-            InitializeComponent();
+            this.Name = "frmVoucher";
+            this.Text = "Payment Voucher";
         }
 
-        private void frmVoucher_Load(object sender, EventArgs e)
-        {
-            objClsCheque.fillComboBank(ref cmbBank);
-            flagBank = true;
-        }
-
-        private void cmbBank_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagBank && cmbBank.SelectedValue != null)
-            {
-                flagAccount = false;
-                objClsLayout.fillComboAccountMDI(ref cmbAccount, cmbBank.SelectedValue.ToString());
-                flagAccount = true;
-            }
-        }
-
-        private void cmbAccount_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagAccount && cmbAccount.SelectedValue != null)
-            {
-                flagBook = false;
-                objClsCheque.fillComboBookName(ref cmbBookName, cmbBank.SelectedValue.ToString(), cmbAccount.SelectedValue.ToString());
-                flagBook = true;
-            }
-        }
-
-        private void cmbBookName_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagBook && cmbBookName.SelectedValue != null)
-                fillCheques();
-        }
-
-        private void cmbChequeNo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (flagCheque && cmbChequeNo.SelectedValue != null)
-                txtLetter.Text = objClsLetter.Voucher(cmbChequeNo.SelectedValue.ToString());
-        }
-
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            string chqId = cmbChequeNo.SelectedValue == null ? "" : cmbChequeNo.SelectedValue.ToString();
-            if (!objClsLetter.PrintLetter(txtLetter.Text, chqId, null))
-            {
-                MessageBox.Show("Voucher Not Printed. Select an issued cheque.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-            MessageBox.Show("Voucher Printed.", GlobalVar.msgBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-        }
-
-        private void btnExit_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                this.Dispose();
-                this.Close();
-            }
-            catch
-            {
-            }
-        }
-
-        private void fillCheques()
-        {
-            flagCheque = false;
-            objClsCheque.fillComboChequeNumberForSPI(ref cmbChequeNo, cmbBookName.SelectedValue.ToString());
-            flagCheque = true;
-            txtLetter.Text = "";
-        }
+        protected override string compose(string chqId) { return objClsLetter.Voucher(chqId); }
+        protected override string newStatus { get { return null; } }
+        protected override string printedMessage { get { return "Voucher Printed."; } }
     }
 }
