@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Text;
+using System.Windows.Forms;
 using CommonClassLibrary.CommonClassLibrary;
 using CryptoGraphy;
 
@@ -188,6 +189,7 @@ namespace Modules
         /// </summary>
         public static string AmountInWords(decimal amount)
         {
+            amount = Math.Round(amount, 2);
             long whole = (long)Math.Floor(amount);
             int fraction = (int)Math.Round((amount - whole) * 100);
             string words = NumberInWords(whole) + " " + currency;
@@ -196,6 +198,25 @@ namespace Modules
             if (isOnly)
                 words += " Only";
             return words.Trim();
+        }
+
+        /// <summary>
+        /// Splits the words after the last word that still fits the first line's box (its width,
+        /// measured in its font); the rest goes on the second line.
+        /// </summary>
+        public static string[] SplitWords(string words, Control firstLine)
+        {
+            string[] parts = words.Split(' ');
+            string first = string.Empty;
+            int i = 0;
+            for (; i < parts.Length; i++)
+            {
+                string next = (first + " " + parts[i]).Trim();
+                if (TextRenderer.MeasureText(next, firstLine.Font).Width > firstLine.Width)
+                    break;
+                first = next;
+            }
+            return new[] { first, string.Join(" ", parts, i, parts.Length - i) };
         }
 
         private static string NumberInWords(long number)
