@@ -79,6 +79,9 @@ namespace ChequePrintingSoftware
             objClsLayout.fillComboBank(ref cmbBank);
             objClsLayout.fillComboCurrency(ref cmbCurrency);
             objClsLayout.fillComboAvailableBooks(ref cmbAvailBooks);
+            // Binding selects the first bank without loading its accounts; no bank is chosen
+            // until the user picks one.
+            cmbBank.SelectedIndex = -1;
             // Both flags stay false while the combos are filled above, so their
             // SelectedIndexChanged handlers do nothing during binding. Setting them true here arms
             // those handlers for the user's own selections.
@@ -344,7 +347,8 @@ namespace ChequePrintingSoftware
             Size psize = panelChequeMain.Size;
             Size trueSize = new Size(psize.Width - mtop, psize.Height - mright); 
 
-            memImage = new Bitmap(trueSize.Width, trueSize.Height, mygraphics); 
+            // A plain bitmap: one made from the panel's screen Graphics crashes libgdiplus in RotateFlip.
+            memImage = new Bitmap(trueSize.Width, trueSize.Height);
             // This renders the panel with its visible fields into the bitmap, the same way it
             // appears on screen.
             panelChequeMain.DrawToBitmap(memImage, new Rectangle(0, 0, panelChequeMain.Width, panelChequeMain.Height)); 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Globalization;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Modules;
 
@@ -9,10 +8,6 @@ namespace ChequePrintingSoftware
 {
     public partial class frmCreateCheque : Form
     {
-        [DllImport("gdi32.dll")]
-        private static extern bool BitBlt(IntPtr hdcDest, int nXDest, int nYDest, int nWidth, int nHeight, IntPtr hdcSrc, int nXSrc, int nYSrc, int dwRop);
-        private const int SRCCOPY = 0x00CC0020;
-
         private Business_Layer.clsCheque objClsCheque = new Business_Layer.clsCheque();
         private Business_Layer.clsLayout objClsLayout = new Business_Layer.clsLayout();
         private Bitmap memImage;
@@ -159,7 +154,8 @@ namespace ChequePrintingSoftware
 
         /// <summary>
         /// Draws the cheque panel as frmChequeBook's Print Sample draws its layout: the margins
-        /// taken off its size, then a quarter turn clockwise.
+        /// taken off its size, then a quarter turn clockwise (without Print Sample's BitBlt of the
+        /// unturned screen over the turned image).
         /// </summary>
         private void PrepareImage()
         {
@@ -168,19 +164,9 @@ namespace ChequePrintingSoftware
                 mtop = GlobalVar.mmToPixel(txtMTop.Text.Trim());
             if (txtMRight.Text.Trim() != "")
                 mright = GlobalVar.mmToPixel(txtMRight.Text.Trim());
-            Graphics mygraphics = pnlCheque.CreateGraphics();
-            Size trueSize = new Size(pnlCheque.Width - mtop, pnlCheque.Height - mright);
-
-            memImage = new Bitmap(trueSize.Width, trueSize.Height, mygraphics);
+            memImage = new Bitmap(pnlCheque.Width - mtop, pnlCheque.Height - mright);
             pnlCheque.DrawToBitmap(memImage, new Rectangle(0, 0, pnlCheque.Width, pnlCheque.Height));
             memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
-
-            Graphics gP = Graphics.FromImage(memImage);
-            IntPtr dc1 = mygraphics.GetHdc();
-            IntPtr dc2 = gP.GetHdc();
-            BitBlt(dc2, 0, 0, pnlCheque.Width, pnlCheque.Height, dc1, 0, 0, SRCCOPY);
-            mygraphics.ReleaseHdc(dc1);
-            gP.ReleaseHdc(dc2);
         }
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
