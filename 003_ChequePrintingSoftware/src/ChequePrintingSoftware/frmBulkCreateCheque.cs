@@ -197,7 +197,12 @@ namespace ChequePrintingSoftware
             int mright = txtMRight.Text.Trim() == "" ? 0 : GlobalVar.mmToPixel(txtMRight.Text.Trim());
             using (Bitmap memImage = new Bitmap(pnlPrint.Width - mtop, pnlPrint.Height - mright))
             {
-                pnlPrint.DrawToBitmap(memImage, new Rectangle(0, 0, pnlPrint.Width, pnlPrint.Height));
+                using (Graphics g = Graphics.FromImage(memImage))
+                {
+                    g.Clear(Color.White);
+                    foreach (Control field in pnlPrint.Controls)
+                        if (field.Visible) g.DrawString(field.Text, field.Font, Brushes.Black, field.Location);
+                }
                 memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
                 e.Graphics.DrawImage(memImage, 0, 0);
             }

@@ -276,6 +276,7 @@ namespace ChequePrintingSoftware
             this.txtAcPay.BackColor = System.Drawing.Color.White;
             this.txtAcPay.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtAcPay.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAcPay.TabStop = false;
             this.txtAcPay.Location = new System.Drawing.Point(10, 10);
             this.txtAcPay.Size = new System.Drawing.Size(77, 17);
             this.txtAcPay.Text = "A/C Payee";
@@ -286,6 +287,7 @@ namespace ChequePrintingSoftware
             this.txtBareer.BackColor = System.Drawing.Color.White;
             this.txtBareer.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtBareer.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBareer.TabStop = false;
             this.txtBareer.Location = new System.Drawing.Point(601, 161);
             this.txtBareer.Size = new System.Drawing.Size(80, 17);
             this.txtBareer.Name = "txtBareer";
@@ -295,6 +297,7 @@ namespace ChequePrintingSoftware
             this.txtPayeeName1.BackColor = System.Drawing.Color.White;
             this.txtPayeeName1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtPayeeName1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPayeeName1.TabStop = false;
             this.txtPayeeName1.Location = new System.Drawing.Point(114, 63);
             this.txtPayeeName1.Size = new System.Drawing.Size(368, 17);
             this.txtPayeeName1.Name = "txtPayeeName1";
@@ -304,6 +307,7 @@ namespace ChequePrintingSoftware
             this.txtPayeeName2.BackColor = System.Drawing.Color.White;
             this.txtPayeeName2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtPayeeName2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPayeeName2.TabStop = false;
             this.txtPayeeName2.Location = new System.Drawing.Point(74, 89);
             this.txtPayeeName2.Size = new System.Drawing.Size(368, 17);
             this.txtPayeeName2.Name = "txtPayeeName2";
@@ -313,6 +317,7 @@ namespace ChequePrintingSoftware
             this.txtDate.BackColor = System.Drawing.Color.White;
             this.txtDate.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDate.TabStop = false;
             this.txtDate.Location = new System.Drawing.Point(613, 17);
             this.txtDate.Size = new System.Drawing.Size(80, 17);
             this.txtDate.Name = "txtDate";
@@ -322,6 +327,7 @@ namespace ChequePrintingSoftware
             this.txtAmount.BackColor = System.Drawing.Color.White;
             this.txtAmount.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAmount.TabStop = false;
             this.txtAmount.Location = new System.Drawing.Point(549, 215);
             this.txtAmount.Size = new System.Drawing.Size(120, 17);
             this.txtAmount.Name = "txtAmount";
@@ -331,6 +337,7 @@ namespace ChequePrintingSoftware
             this.txtAmountInWords1.BackColor = System.Drawing.Color.White;
             this.txtAmountInWords1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtAmountInWords1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAmountInWords1.TabStop = false;
             this.txtAmountInWords1.Location = new System.Drawing.Point(133, 124);
             this.txtAmountInWords1.Size = new System.Drawing.Size(380, 17);
             this.txtAmountInWords1.Name = "txtAmountInWords1";
@@ -340,6 +347,7 @@ namespace ChequePrintingSoftware
             this.txtAmountInWords2.BackColor = System.Drawing.Color.White;
             this.txtAmountInWords2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtAmountInWords2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAmountInWords2.TabStop = false;
             this.txtAmountInWords2.Location = new System.Drawing.Point(72, 150);
             this.txtAmountInWords2.Size = new System.Drawing.Size(380, 17);
             this.txtAmountInWords2.Name = "txtAmountInWords2";
@@ -349,6 +357,7 @@ namespace ChequePrintingSoftware
             this.txtPlaceOfIssue.BackColor = System.Drawing.Color.White;
             this.txtPlaceOfIssue.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtPlaceOfIssue.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPlaceOfIssue.TabStop = false;
             this.txtPlaceOfIssue.Location = new System.Drawing.Point(133, 300);
             this.txtPlaceOfIssue.Size = new System.Drawing.Size(250, 17);
             this.txtPlaceOfIssue.Name = "txtPlaceOfIssue";
@@ -358,6 +367,7 @@ namespace ChequePrintingSoftware
             this.txtTextLine1.BackColor = System.Drawing.Color.White;
             this.txtTextLine1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTextLine1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTextLine1.TabStop = false;
             this.txtTextLine1.Location = new System.Drawing.Point(133, 194);
             this.txtTextLine1.Size = new System.Drawing.Size(200, 17);
             this.txtTextLine1.Name = "txtTextLine1";
@@ -367,6 +377,7 @@ namespace ChequePrintingSoftware
             this.txtTextLine2.BackColor = System.Drawing.Color.White;
             this.txtTextLine2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTextLine2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTextLine2.TabStop = false;
             this.txtTextLine2.Location = new System.Drawing.Point(133, 220);
             this.txtTextLine2.Size = new System.Drawing.Size(200, 17);
             this.txtTextLine2.Name = "txtTextLine2";
@@ -376,6 +387,7 @@ namespace ChequePrintingSoftware
             this.txtTextLine3.BackColor = System.Drawing.Color.White;
             this.txtTextLine3.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.txtTextLine3.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtTextLine3.TabStop = false;
             this.txtTextLine3.Location = new System.Drawing.Point(133, 246);
             this.txtTextLine3.Size = new System.Drawing.Size(200, 17);
             this.txtTextLine3.Name = "txtTextLine3";

@@ -165,7 +165,14 @@ namespace ChequePrintingSoftware
             if (txtMRight.Text.Trim() != "")
                 mright = GlobalVar.mmToPixel(txtMRight.Text.Trim());
             memImage = new Bitmap(pnlCheque.Width - mtop, pnlCheque.Height - mright);
-            pnlCheque.DrawToBitmap(memImage, new Rectangle(0, 0, pnlCheque.Width, pnlCheque.Height));
+            // Each shown field's text where the layout puts it (Mono's DrawToBitmap leaves a
+            // TextBox's text out).
+            using (Graphics g = Graphics.FromImage(memImage))
+            {
+                g.Clear(Color.White);
+                foreach (Control field in pnlCheque.Controls)
+                    if (field.Visible) g.DrawString(field.Text, field.Font, Brushes.Black, field.Location);
+            }
             memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
         }
 
