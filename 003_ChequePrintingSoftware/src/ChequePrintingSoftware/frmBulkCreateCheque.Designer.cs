@@ -437,46 +437,55 @@ namespace ChequePrintingSoftware
             // 
             this.colId.HeaderText = "ChequePrintedId";
             this.colId.Visible = false;
+            this.colId.Name = "colId";
             // 
             // colPrint
             // 
             this.colPrint.HeaderText = "Print";
             this.colPrint.Width = 40;
+            this.colPrint.Name = "colPrint";
             // 
             // colChequeNo
             // 
             this.colChequeNo.HeaderText = "Cheque No";
             this.colChequeNo.ReadOnly = true;
+            this.colChequeNo.Name = "colChequeNo";
             // 
             // colClientId
             // 
             this.colClientId.HeaderText = "ClientId";
             this.colClientId.Visible = false;
+            this.colClientId.Name = "colClientId";
             // 
             // colClient
             // 
             this.colClient.HeaderText = "Client";
             this.colClient.ReadOnly = true;
+            this.colClient.Name = "colClient";
             // 
             // colDate
             // 
             this.colDate.HeaderText = "Date";
             this.colDate.ReadOnly = true;
+            this.colDate.Name = "colDate";
             // 
             // colPayee1
             // 
             this.colPayee1.HeaderText = "Payee";
             this.colPayee1.ReadOnly = true;
+            this.colPayee1.Name = "colPayee1";
             // 
             // colPayee2
             // 
             this.colPayee2.HeaderText = "Payee Line 2";
             this.colPayee2.ReadOnly = true;
+            this.colPayee2.Name = "colPayee2";
             // 
             // colAmount
             // 
             this.colAmount.HeaderText = "Amount";
             this.colAmount.ReadOnly = true;
+            this.colAmount.Name = "colAmount";
             // 
             // frmBulkCreateCheque
             // 

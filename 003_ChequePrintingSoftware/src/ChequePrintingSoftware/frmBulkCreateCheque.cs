@@ -73,17 +73,20 @@ namespace ChequePrintingSoftware
         /// <summary>One row per unused cheque of the book.</summary>
         private void fillGrid(string bookId)
         {
+            flagFill = false;
             dgCheques.Rows.Clear();
             objClsCheque.getGridDataForMDI(ref dstGeneral, bookId);
             foreach (DataRow row in dstGeneral.Tables[0].Rows)
                 if (row["ChequeStatus"].ToString() == "unused")
                     dgCheques.Rows.Add(row["ChequePrintedId"].ToString(), false, row["ChequeNo"].ToString(), "", "", dtpDate.Value.ToString("dd/MM/yyyy"), "", "", "");
+            flagFill = true;
+            dgCheques_CurrentCellChanged(dgCheques, EventArgs.Empty);
         }
 
         /// <summary>The entry boxes show the current row.</summary>
         private void dgCheques_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (dgCheques.CurrentRow == null) return;
+            if (!flagFill || dgCheques.CurrentRow == null) return;
             DataGridViewRow row = dgCheques.CurrentRow;
             flagFill = false;
             if (row.Cells["colClientId"].Value.ToString() == "") cmbClient.SelectedIndex = -1;
