@@ -1,0 +1,118 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Business_Layer;
+using Modules;
+using Xunit;
+
+namespace ChequePrinting.Tests
+{
+    public class ChequeTests
+    {
+        private static void Wording(bool million, bool only)
+        {
+            GlobalVar.isMillion = million;
+            GlobalVar.isOnly = only;
+            GlobalVar.currency = million ? "Dollars" : "Rupees";
+            GlobalVar.subCurrency = million ? "Cents" : "Paise";
+        }
+
+        [Fact]
+        public void AmountInWordsFollowsTheCurrencyWording()
+        {
+            Wording(false, true);
+            Assert.Equal("One Crore Twenty Three Lakh Forty Five Thousand Six Hundred Seventy Eight Rupees and Fifty Paise Only", GlobalVar.AmountInWords(12345678.50m));
+            Assert.Equal("Two Rupees Only", GlobalVar.AmountInWords(1.999m));
+            Wording(true, false);
+            Assert.Equal("Twelve Million Three Hundred Forty Five Thousand Six Hundred Seventy Eight Dollars", GlobalVar.AmountInWords(12345678m));
+            Assert.Equal("One Billion Dollars and Five Cents", GlobalVar.AmountInWords(1000000000.05m));
+        }
+
+        [Fact]
+        public void WordsSplitWhereTheFirstLineEnds()
+        {
+            Wording(false, true);
+            string words = GlobalVar.AmountInWords(175000.75m);
+            using (TextBox line1 = new TextBox { Width = 150 })
+            {
+                string[] lines = GlobalVar.SplitWords(words, line1);
+                Assert.NotEqual("", lines[1]);
+                Assert.Equal(words, lines[0] + " " + lines[1]);
+                Assert.True(TextRenderer.MeasureText(lines[0], line1.Font).Width <= line1.Width);
+                Assert.True(TextRenderer.MeasureText(lines[0] + " " + lines[1].Split(' ')[0], line1.Font).Width > line1.Width);
+                line1.Width = 2000;
+                Assert.Equal(new[] { words, "" }, GlobalVar.SplitWords(words, line1));
+            }
+        }
+
+        [Fact]
+        public void PrintedChequeIsIssuedOnItsDate()
+        {
+            TestDb.Create();
+            int bookId = FoundationTests.InsertBook("Book A", 1, 2);
+            clsCheque cheque = new clsCheque { ChequePrintedId = 2, ClientId = 3, CurrencyId = 1, PrintedDate = new DateTime(2024, 3, 5), Amount = "1250.5" };
+            Assert.Equal("Not Printed", cheque.getPrintStatus("2"));
+
+            Assert.True(cheque.UpdateCheque());
+            Assert.Equal("Already Printed", cheque.getPrintStatus("2"));
+            DataSet grid = new DataSet();
+            cheque.getGridDataForMDI(ref grid, bookId.ToString());
+            DataRow row = grid.Tables[0].Rows[1];
+            Assert.Equal("issued", row["ChequeStatus"]);
+            Assert.Equal("1", row["IsPrinted"]);
+            Assert.Equal(new DateTime(2024, 3, 5), row["PrintedDate"]);
+            Assert.Equal(1250.5, row["Amount"]);
+            Assert.Equal("unused", grid.Tables[0].Rows[0]["ChequeStatus"]);
+        }
+
+        [Fact]
+        public void ClearingAgainKeepsOneDebitAndStopKeepsNone()
+        {
+            TestDb.Create();
+            FoundationTests.InsertBook("Book B", 1, 1);
+            clsCheque cheque = new clsCheque();
+            Assert.True(cheque.UpdateChequeStatusMDI("clear", "1", "", "1", "1"));
+            Assert.True(cheque.UpdateChequeStatusMDI("clear", "1", "99", "1", "1"));
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblBankAccount WHERE Amount = 99"));
+
+            Assert.True(cheque.UpdateChequeStatusMDI("stop", "1", "99", "1", "1"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM tblBankAccount"));
+        }
+
+        [Fact]
+        public void LayoutSavedIsFoundAndUpdated()
+        {
+            TestDb.Create();
+            int bookId = FoundationTests.InsertBook("Main Book", 10, 12);
+            FoundationTests.InsertBook("Other", 1, 1);
+            clsLayout layout = new clsLayout();
+            DataSet found = new DataSet();
+            Assert.True(layout.GetLayoutFormSearch(ref found, "main"));
+            Assert.Equal(1, found.Tables[0].Rows.Count);
+            Assert.Equal(bookId, found.Tables[0].Rows[0]["ChequeBookId"]);
+            Assert.False(layout.GetLayoutFormSearch(ref found, "none such"));
+
+            GlobalVar.collLabelXY[5] = new[] { "1", "300", "200", "150", "txtAmount" };
+            layout = new clsLayout { ChequeBookId = bookId, CurrencyId = 1, Width = 600, Height = 250, MTop = "1", MRight = "2" };
+            Assert.True(layout.UpdateLayout());
+            DataSet saved = new DataSet();
+            Assert.True(layout.GetLayout(ref saved, bookId.ToString()));
+            Assert.Equal(600, saved.Tables[0].Rows[0]["MainW"]);
+            DataRow amount = saved.Tables[0].Select("PerticularsName = 'txtAmount'")[0];
+            Assert.Equal(300, amount["X"]);
+            Assert.Equal(150, amount["SubW"]);
+        }
+
+        [Fact]
+        public void BulkWidthsGoToTheirBoxes()
+        {
+            TestDb.Create();
+            int bookId = FoundationTests.InsertBook("Book C", 1, 1);
+            TextBox words1 = new TextBox(), words2 = new TextBox(), payee1 = new TextBox(), payee2 = new TextBox();
+            TextBox width = new TextBox(), height = new TextBox(), top = new TextBox(), right = new TextBox();
+            new clsCheque().fillPanelLayoutBulk(ref words1, ref words2, ref payee1, ref payee2, bookId.ToString(), ref width, ref height, ref top, ref right);
+            Assert.Equal(new[] { 102, 103, 106, 107 }, new[] { payee1.Width, payee2.Width, words1.Width, words2.Width });
+            Assert.Equal(new[] { "700", "300", "5", "2.5" }, new[] { width.Text, height.Text, top.Text, right.Text });
+        }
+    }
+}
