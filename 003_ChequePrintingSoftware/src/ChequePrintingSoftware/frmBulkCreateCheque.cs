@@ -196,19 +196,8 @@ namespace ChequePrintingSoftware
             txtAmountInWords11.Text = words[0];
             txtAmountInWords21.Text = words[1];
 
-            int mtop = txtMTop.Text.Trim() == "" ? 0 : GlobalVar.mmToPixel(txtMTop.Text.Trim());
-            int mright = txtMRight.Text.Trim() == "" ? 0 : GlobalVar.mmToPixel(txtMRight.Text.Trim());
-            using (Bitmap memImage = new Bitmap(pnlPrint.Width - mtop, pnlPrint.Height - mright))
-            {
-                using (Graphics g = Graphics.FromImage(memImage))
-                {
-                    g.Clear(Color.White);
-                    foreach (Control field in pnlPrint.Controls)
-                        if (field.Visible) g.DrawString(field.Text, field.Font, Brushes.Black, field.Location);
-                }
-                memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            using (Bitmap memImage = GlobalVar.ChequeImage(pnlPrint, txtMTop.Text, txtMRight.Text))
                 e.Graphics.DrawImage(memImage, 0, 0);
-            }
             printIndex++;
             e.HasMorePages = printIndex < printRows.Count;
         }

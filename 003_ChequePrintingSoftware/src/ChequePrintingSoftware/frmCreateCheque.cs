@@ -126,7 +126,7 @@ namespace ChequePrintingSoftware
 
             try
             {
-                PrepareImage();
+                memImage = GlobalVar.ChequeImage(pnlCheque, txtMTop.Text, txtMRight.Text);
                 if (GlobalVar.printerName != "")
                     printDocument1.PrinterSettings.PrinterName = GlobalVar.printerName;
                 printDocument1.Print();
@@ -150,30 +150,6 @@ namespace ChequePrintingSoftware
         {
             this.Dispose();
             this.Close();
-        }
-
-        /// <summary>
-        /// Draws the cheque panel as frmChequeBook's Print Sample draws its layout: the margins
-        /// taken off its size, then a quarter turn clockwise (without Print Sample's BitBlt of the
-        /// unturned screen over the turned image).
-        /// </summary>
-        private void PrepareImage()
-        {
-            int mtop = 0, mright = 0;
-            if (txtMTop.Text.Trim() != "")
-                mtop = GlobalVar.mmToPixel(txtMTop.Text.Trim());
-            if (txtMRight.Text.Trim() != "")
-                mright = GlobalVar.mmToPixel(txtMRight.Text.Trim());
-            memImage = new Bitmap(pnlCheque.Width - mtop, pnlCheque.Height - mright);
-            // Each shown field's text where the layout puts it (Mono's DrawToBitmap leaves a
-            // TextBox's text out).
-            using (Graphics g = Graphics.FromImage(memImage))
-            {
-                g.Clear(Color.White);
-                foreach (Control field in pnlCheque.Controls)
-                    if (field.Visible) g.DrawString(field.Text, field.Font, Brushes.Black, field.Location);
-            }
-            memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
         }
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)

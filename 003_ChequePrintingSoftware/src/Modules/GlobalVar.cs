@@ -219,6 +219,26 @@ namespace Modules
             return new[] { first, string.Join(" ", parts, i, parts.Length - i) };
         }
 
+        /// <summary>
+        /// The cheque panel as it prints: each shown field's text where the layout puts it (Mono's
+        /// DrawToBitmap leaves a TextBox's text out), the margins in millimetres taken off its
+        /// size, then a quarter turn clockwise, as frmChequeBook's Print Sample turns its layout.
+        /// </summary>
+        public static Bitmap ChequeImage(Control panel, string mTop, string mRight)
+        {
+            int mtop = mTop.Trim() == "" ? 0 : mmToPixel(mTop.Trim());
+            int mright = mRight.Trim() == "" ? 0 : mmToPixel(mRight.Trim());
+            Bitmap image = new Bitmap(panel.Width - mtop, panel.Height - mright);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+                foreach (Control field in panel.Controls)
+                    if (field.Visible) g.DrawString(field.Text, field.Font, Brushes.Black, field.Location);
+            }
+            image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            return image;
+        }
+
         private static string NumberInWords(long number)
         {
             if (number == 0)
