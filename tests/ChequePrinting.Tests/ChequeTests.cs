@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Business_Layer;
+using ChequePrintingSoftware;
 using Modules;
 using Xunit;
 
@@ -42,6 +45,29 @@ namespace ChequePrinting.Tests
                 Assert.True(TextRenderer.MeasureText(lines[0] + " " + lines[1].Split(' ')[0], line1.Font).Width > line1.Width);
                 line1.Width = 2000;
                 Assert.Equal(new[] { words, "" }, GlobalVar.SplitWords(words, line1));
+            }
+        }
+
+        [Fact]
+        public void PrintSampleTurnsTheWholeLayoutWithItsText()
+        {
+            TestDb.Create();
+            using (frmChequeBook form = new frmChequeBook())
+            {
+                form.Show();
+                Application.DoEvents();
+                const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+                Control panel = (Control)typeof(frmChequeBook).GetField("panelChequeMain", Private).GetValue(form);
+                typeof(frmChequeBook).GetMethod("PrepareImage", Private).Invoke(form, null);
+                Bitmap sample = (Bitmap)typeof(frmChequeBook).GetField("memImage", Private).GetValue(form);
+
+                Assert.Equal(new Size(panel.Height, panel.Width), sample.Size);
+                // Below the upright panel's height only the turned copy can put the fields' text.
+                bool text = false;
+                for (int y = panel.Height; y < sample.Height && !text; y++)
+                    for (int x = 0; x < sample.Width && !text; x++)
+                        text = sample.GetPixel(x, y).GetBrightness() < 0.3f;
+                Assert.True(text);
             }
         }
 

@@ -353,9 +353,6 @@ namespace ChequePrintingSoftware
             // appears on screen.
             panelChequeMain.DrawToBitmap(memImage, new Rectangle(0, 0, panelChequeMain.Width, panelChequeMain.Height)); 
 
-            // A quarter turn clockwise, which swaps the image's width and height.
-            memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
-
             Graphics gP = Graphics.FromImage(memImage);
 
             // Each GetHdc must be matched by ReleaseHdc before that Graphics is used again.
@@ -365,6 +362,9 @@ namespace ChequePrintingSoftware
 
             mygraphics.ReleaseHdc(dc1);
             gP.ReleaseHdc(dc2);
+
+            // A quarter turn clockwise, which swaps the image's width and height.
+            memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
         }
 
         /// <summary>
