@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using Business_Layer;
 using Modules;
 using Xunit;
@@ -63,15 +65,27 @@ namespace ChequePrinting.Tests
         }
 
         [Fact]
-        public void VoucherHasTheChequeAndItsAmountInWords()
+        public void VoucherHasTheChequeAndItsAmountInWordsWithinThePage()
         {
             string chqId = IssuedCheque();
+            string indent = "\r\n" + new string(' ', 15);
             string text = new clsLetter().Voucher(chqId);
 
             foreach (string part in new[] { "PAYMENT VOUCHER\r\nAcme Traders", "Voucher Date : " + DateTime.Today.ToString("dd/MM/yyyy"), "Paid To      : Ravi Kumar",
                 "Cheque No    : 500101", "Cheque Date  : 05/03/2024", "Bank         : First Bank", "Account No   : AC-778899", "Amount       : Rs. 125000.50",
                 "In Words     : One Lakh Twenty Five Thousand Rupees and Fifty Paise Only" })
-                Assert.Contains(part, text);
+                Assert.Contains(part, text.Replace(indent, " "));
+
+            // A long amount's words go on under the first line, as many lines as they need, and every line fits the printed page.
+            TestDb.Scalar("UPDATE tblChequePrinted SET Amount = 123456789.99 WHERE ChequePrintedId = " + chqId);
+            text = new clsLetter().Voucher(chqId);
+            Assert.Contains("In Words     : Twelve Crore Thirty Four Lakh Fifty Six Thousand Seven Hundred Eighty Nine Rupees and Ninety Nine Paise Only", text.Replace(indent, " "));
+            PageSettings page = new PrintDocument().DefaultPageSettings;
+            using (Font font = new Font("Courier New", 10F))
+            using (Bitmap bitmap = new Bitmap(1, 1))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                foreach (string line in text.Split(new[] { "\r\n" }, StringSplitOptions.None))
+                    Assert.True(graphics.MeasureString(line, font).Width * 100 / graphics.DpiX <= page.PaperSize.Width - page.Margins.Left - page.Margins.Right, line);
         }
 
         [Fact]

@@ -19,6 +19,8 @@ namespace Business_Layer
 
         private string strQuery = string.Empty;
         private string printText = string.Empty;
+        // The same fixed-width font as the screens' letter box.
+        private static readonly Font letterFont = new Font("Courier New", 10F);
 
         #region Function
 
@@ -106,18 +108,33 @@ namespace Business_Layer
         }
 
         /// <summary>
-        /// The amount in words is in the cheque's own currency, set through setCurrencyData.
+        /// The amount in words is in the cheque's own currency, set through setCurrencyData. The
+        /// voucher is as wide as its signature line, which prints whole: as on the cheque, the
+        /// words that pass that width go on the next line, under the first.
         /// </summary>
         public string Voucher(string chqId)
         {
             DataRow row = getIssuedCheque(chqId);
             if (row == null) return string.Empty;
             objClsCheque.setCurrencyData(row["CurrencyId"].ToString());
+            string label = "In Words     : ", signatures = "Prepared By      Authorised Signatory      Received By";
+            string inWords = null;
+            string[] words = { "", GlobalVar.AmountInWords(Convert.ToDecimal(row["Amount"])) };
+            using (Control line = new Control { Font = letterFont })
+            {
+                line.Width = TextRenderer.MeasureText(signatures, letterFont).Width - TextRenderer.MeasureText(label, letterFont).Width;
+                do
+                {
+                    words = GlobalVar.SplitWords(words[1], line);
+                    // A word wider than the line takes the rest with it.
+                    if (words[0] == "") words = new[] { words[1], "" };
+                    inWords = inWords == null ? words[0] : inWords + "\r\n" + new string(' ', label.Length) + words[0];
+                } while (words[1] != "");
+            }
             return string.Format("PAYMENT VOUCHER\r\n{0}\r\n\r\nVoucher Date : {1:dd/MM/yyyy}\r\nPaid To      : {2}\r\nCheque No    : {3}\r\nCheque Date  : {4:dd/MM/yyyy}\r\n"
-                + "Bank         : {5}\r\nAccount No   : {6}\r\nAmount       : {7} {8:0.00}\r\nIn Words     : {9}\r\n\r\n\r\n"
-                + "Prepared By      Authorised Signatory      Received By",
+                + "Bank         : {5}\r\nAccount No   : {6}\r\nAmount       : {7} {8:0.00}\r\n" + label + "{9}\r\n\r\n\r\n" + signatures,
                 row["CompanyName"], DateTime.Today, row["ClientName"], row["ChequeNo"], row["PrintedDate"],
-                row["BankName"], row["AccountNo"], GlobalVar.currSymbol, row["Amount"], GlobalVar.AmountInWords(Convert.ToDecimal(row["Amount"])));
+                row["BankName"], row["AccountNo"], GlobalVar.currSymbol, row["Amount"], inWords);
         }
 
         /// <summary>
@@ -149,10 +166,8 @@ namespace Business_Layer
 
         private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            // The same fixed-width font as the screens' letter box, line for line as composed
-            // (Mono's wrapping inside a rectangle drops words).
-            using (Font font = new Font("Courier New", 10F))
-                e.Graphics.DrawString(printText, font, Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top);
+            // Line for line as composed (Mono's wrapping inside a rectangle drops words).
+            e.Graphics.DrawString(printText, letterFont, Brushes.Black, e.MarginBounds.Left, e.MarginBounds.Top);
         }
 
         #endregion
