@@ -69,13 +69,17 @@ namespace ChequePrinting.Tests
             Assert.True(general.ValidateEmail(""));
             Assert.False(general.ValidateEmail("someone.example.com"));
             Assert.False(general.ValidateEmail("someone@example"));
-            Assert.False(general.ValidateEmail("someone@example.info"));
+            // The ending is what follows the last dot, so a dot before the @ and endings of two or
+            // four letters pass.
+            Assert.True(general.ValidateEmail("some.one@example.info"));
+            Assert.True(general.ValidateEmail("someone@example.in"));
+            Assert.False(general.ValidateEmail("someone@example.c"));
         }
 
         [Fact]
         public void SetFormShowsTheErrorOfAMissingIconInsteadOfThrowing()
         {
-            clsMain main = new clsMain { mstrCompName = "LibraryTests box", objAsmMsg = new clsAsyMessagebox() };
+            clsMain main = new clsMain { mstrCompName = "LibraryTests box" };
             using (Form form = new Form())
                 main.SetForm(form, "missing.ico", "", false, "");
 

@@ -48,10 +48,9 @@ namespace CommonClassLibrary.CommonClassLibrary
         public string mstrCompName;
 
         /// <summary>
-        /// Set by the caller, like the settings above; an error caught in SetForm is shown through
-        /// it.
+        /// An error caught in SetForm is shown through it; a caller may set its own.
         /// </summary>
-        public clsAsyMessagebox objAsmMsg;
+        public clsAsyMessagebox objAsmMsg = new clsAsyMessagebox();
 
         #endregion
 
@@ -231,7 +230,8 @@ namespace CommonClassLibrary.CommonClassLibrary
         {
             bool functionReturnValue = default;
             //Creates a new e-mail message
-            MailMessage objMsg;
+            MailMessage objMsg = null;
+            SmtpClient objSend = null;
             try
             {
                 functionReturnValue = false;
@@ -276,7 +276,7 @@ namespace CommonClassLibrary.CommonClassLibrary
                 }
 
                 //Creates the SmtpClient object
-                SmtpClient objSend = new SmtpClient();
+                objSend = new SmtpClient();
                 // Port and SSL stay at SmtpClient defaults; only host and credentials come from
                 // the public fields.
                 objSend.Host = mstrHostName;
@@ -294,6 +294,12 @@ namespace CommonClassLibrary.CommonClassLibrary
                 ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, Information.Err().Number);
                 ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                // Disposing the message closes its attachments' files.
+                if (objMsg != null) objMsg.Dispose();
+                if (objSend != null) objSend.Dispose();
             }
 
             return functionReturnValue;

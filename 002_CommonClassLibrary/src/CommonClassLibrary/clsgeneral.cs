@@ -534,7 +534,7 @@ namespace CommonClassLibrary.CommonClassLibrary {
                     result = false;
                 } else if (Strings.InStr(strValue, ".") == 0) {
                     result = false;
-                } else if (Strings.Len(Strings.Right(strValue, checked(Strings.Len(strValue) - Strings.InStr(strValue, ".", Microsoft.VisualBasic.CompareMethod.Binary)))) == 3 | Strings.Len(Strings.Right(strValue, checked(Strings.Len(strValue) - Strings.InStr(strValue, ".", Microsoft.VisualBasic.CompareMethod.Binary)))) == 5) {
+                } else if (Strings.Len(Strings.Right(strValue, checked(Strings.Len(strValue) - Strings.InStrRev(strValue, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary)))) >= 2 & Strings.Len(Strings.Right(strValue, checked(Strings.Len(strValue) - Strings.InStrRev(strValue, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary)))) <= 5) {
                     result = true;
                 } else {
                     result = false;
