@@ -197,7 +197,7 @@ namespace CryptoGraphy
     public static string VTSHostAddress { get { return configurations[ConfigurationKeys.VTSHostAddress]; } set { configurations[ConfigurationKeys.VTSHostAddress] = value; } }
     public static string VTSStoredLocation { get { return configurations[ConfigurationKeys.VTSStoredLocation]; } set { configurations[ConfigurationKeys.VTSStoredLocation] = value; } }
 
-    public static string CommonConnectionString { get { return string.Format("Server={0};Database={1};uid={2};pwd={3};integrated security={4};", "203.0.113.10\\miroto,1433", "VATS_Common", "sa", "<database-password>", string.IsNullOrEmpty(DatabaseUserID) ? "SSPI" : "FALSE"); } }
+    public static string CommonConnectionString { get { return string.Format("Server={0};Database={1};uid={2};pwd={3};integrated security={4};", DatabaseServer, "VATS_Common", DatabaseUserID, DatabasePassword, string.IsNullOrEmpty(DatabaseUserID) ? "SSPI" : "FALSE"); } }
 
     public static void Save()
     {

@@ -95,6 +95,25 @@ namespace ChequePrinting.Tests
         }
 
         [Fact]
+        public void CommonConnectionStringIsMadeFromTheSettings()
+        {
+            string server = ConfigurationInfo.DatabaseServer, user = ConfigurationInfo.DatabaseUserID, password = ConfigurationInfo.DatabasePassword;
+            try
+            {
+                ConfigurationInfo.DatabaseServer = "dbhost";
+                ConfigurationInfo.DatabaseUserID = "clerk";
+                ConfigurationInfo.DatabasePassword = "pw";
+                Assert.Equal("Server=dbhost;Database=VATS_Common;uid=clerk;pwd=pw;integrated security=FALSE;", ConfigurationInfo.CommonConnectionString);
+            }
+            finally
+            {
+                ConfigurationInfo.DatabaseServer = server;
+                ConfigurationInfo.DatabaseUserID = user;
+                ConfigurationInfo.DatabasePassword = password;
+            }
+        }
+
+        [Fact]
         public void KeysAreStableForOneNameAndDifferBetweenNames()
         {
             Assert.Equal(ConfigurationInfo.getSerialKey("LibraryTests A"), ConfigurationInfo.getSerialKey("LibraryTests A"));
