@@ -253,6 +253,7 @@ namespace Business_Layer
             }
             catch (System.Exception ex)
             {
+                if (ObjClsConn.Transaction != null) ObjClsConn.RollBackTransaction();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return false;

@@ -117,8 +117,9 @@ namespace ChequePrintingSoftware
                 PrepareImage();
                 printDocument1.Print();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -182,6 +183,7 @@ namespace ChequePrintingSoftware
             {
                 frmSearchLayout objfrmSearchLayout = new frmSearchLayout();
                 objfrmSearchLayout.ShowDialog();
+                objfrmSearchLayout.Dispose();
                 // frmSearchLayout reports its choice through the shared layoutID. The value stays
                 // 0 when nothing was picked.
                 if (Modules.GlobalVar.layoutID != 0)
@@ -227,8 +229,9 @@ namespace ChequePrintingSoftware
                     cmbBank.Focus();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1134,8 +1137,9 @@ namespace ChequePrintingSoftware
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -42,8 +42,9 @@ namespace ChequePrintingSoftware
                 objClsCheque.fillComboBank(ref cmbBank);
                 flagBank = true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -566,8 +567,9 @@ namespace ChequePrintingSoftware
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -57,7 +57,7 @@ namespace ChequePrintingSoftware
             {
                 this.Cursor = Cursors.WaitCursor;
                 // The empty check comes first, so File.Exists is never asked about a blank path.
-                // Either failure only sets the message, and finally still restores the cursor.
+                // Each failure only sets the message, and finally still restores the cursor.
                 if (this.txtUploadPath.Text == "")
                 {
                     this.lblMessage.Text = "Enter Path...";
@@ -68,10 +68,14 @@ namespace ChequePrintingSoftware
                     this.lblMessage.Text = "Enter Correct Path...";
                     this.btnBrows.Focus();
                 }
+                else if (!this.ReadFile(this.txtUploadPath.Text, ""))
+                {
+                    this.lblMessage.Text = "Can not Read File...";
+                    this.btnBrows.Focus();
+                }
                 else
                 {
                     // ReadFile replaces dstExcel before UploadToDatabase walks its rows.
-                    this.ReadFile(this.txtUploadPath.Text, "");
                     this.UploadToDatabase("");
                 }
             }
