@@ -2,10 +2,10 @@
 // (Mono's own System.Data.OleDb throws NotImplementedException, even from its finalizer). The
 // sources are compiled into the program, so every OleDb* name in its code reaches these types.
 // Provider=Microsoft.ACE.OLEDB.12.0: the Data Source file is opened with Mono.Data.Sqlite and the
-// Access SQL the program writes is turned into SQLite's: & joins text, <> null and = null test for
-// null, [table.column] names a column, ? takes the parameters in order, a date written as text is
-// stored as that date, whole numbers come back as Int32 (Access's Long Integer) and DATETIME
-// columns as DateTime. Provider=Microsoft.Jet.OleDb.4.0 with Extended Properties "Text": the Data
+// Access SQL the program writes is turned into SQLite's: & joins text, [table.column] names a
+// column, ? takes the parameters in order, a date written as text is stored as that date, whole
+// numbers come back as Int32 (Access's Long Integer) and DATETIME columns as DateTime; as in
+// Access, = null and <> null are never true. Provider=Microsoft.Jet.OleDb.4.0 with Extended Properties "Text": the Data
 // Source is a folder, and SELECT * FROM [file.csv] reads that file, its first line naming the
 // columns.
 using System.Collections.Generic;
@@ -301,8 +301,6 @@ namespace System.Data.OleDb
         private static string TranslateOutside(string part)
         {
             part = part.Replace("&", "||");
-            part = Regex.Replace(part, @"<>\s*null\b", "IS NOT NULL", RegexOptions.IgnoreCase);
-            part = Regex.Replace(part, @"(?<![<>!])=\s*null\b", "IS NULL", RegexOptions.IgnoreCase);
             return Regex.Replace(part, @"\[(\w+)\.(\w+)\]", "$1.$2");
         }
 

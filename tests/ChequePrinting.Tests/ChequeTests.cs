@@ -97,7 +97,10 @@ namespace ChequePrinting.Tests
             TestDb.Create();
             FoundationTests.InsertBook("Book B", 1, 1);
             clsCheque cheque = new clsCheque();
+            // A refused amount is rolled back, so the screen's next change still commits.
+            LedgerReportTests.ClosingBoxes(() => Assert.False(cheque.UpdateChequeStatusMDI("clear", "1", "abc", "1", "1")));
             Assert.True(cheque.UpdateChequeStatusMDI("clear", "1", "", "1", "1"));
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblBankAccount WHERE Amount = 0"));
             Assert.True(cheque.UpdateChequeStatusMDI("clear", "1", "99", "1", "1"));
             Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblBankAccount WHERE Amount = 99"));
 
@@ -118,8 +121,17 @@ namespace ChequePrinting.Tests
             Assert.Equal(bookId, found.Tables[0].Rows[0]["ChequeBookId"]);
             Assert.False(layout.GetLayoutFormSearch(ref found, "none such"));
 
+            // A blank or wrong margin is refused and rolled back, so the same screen's next save lands.
+            layout = new clsLayout { BankId = 1, AccountId = 1, CurrencyId = 1, BookName = "Third", Width = 700, Height = 300, MTop = "", MRight = "2", NoStart = "1", NoEnd = "1" };
+            LedgerReportTests.ClosingBoxes(() => Assert.False(layout.InsertLayout()));
+            layout.MTop = "1";
+            Assert.True(layout.InsertLayout());
+            Assert.Equal(3L, TestDb.Scalar("SELECT COUNT(*) FROM tblChequeBook"));
+
             GlobalVar.collLabelXY[5] = new[] { "1", "300", "200", "150", "txtAmount" };
-            layout = new clsLayout { ChequeBookId = bookId, CurrencyId = 1, Width = 600, Height = 250, MTop = "1", MRight = "2" };
+            layout = new clsLayout { ChequeBookId = bookId, CurrencyId = 1, Width = 600, Height = 250, MTop = "1", MRight = "x" };
+            LedgerReportTests.ClosingBoxes(() => Assert.False(layout.UpdateLayout()));
+            layout.MRight = "2";
             Assert.True(layout.UpdateLayout());
             DataSet saved = new DataSet();
             Assert.True(layout.GetLayout(ref saved, bookId.ToString()));
@@ -127,6 +139,47 @@ namespace ChequePrinting.Tests
             DataRow amount = saved.Tables[0].Select("PerticularsName = 'txtAmount'")[0];
             Assert.Equal(300, amount["X"]);
             Assert.Equal(150, amount["SubW"]);
+        }
+
+        [Fact]
+        public void AFieldOneBookHidesShowsForTheNextBookThatTakesIt()
+        {
+            TestDb.Create();
+            int hiding = FoundationTests.InsertBook("Hides", 1, 1);
+            int taking = FoundationTests.InsertBook("Takes", 2, 2);
+            TestDb.Scalar("UPDATE tblChequePerticulars SET IsTaken = 1 WHERE ChequeBookId = " + taking);
+            Panel panel = new Panel();
+            foreach (string name in FoundationTests.Fields)
+                panel.Controls.Add(new TextBox { Name = name });
+            TextBox top = new TextBox(), right = new TextBox();
+
+            new clsCheque().fillPanelLayout(ref panel, hiding.ToString(), ref top, ref right);
+            Assert.False(panel.Controls["txtPlaceOfIssue"].Visible);
+            new clsCheque().fillPanelLayout(ref panel, taking.ToString(), ref top, ref right);
+            Assert.True(panel.Controls["txtPlaceOfIssue"].Visible);
+
+            new clsChequeImport().fillPanelLayout(ref panel, hiding.ToString());
+            Assert.False(panel.Controls["txtTextLine1"].Visible);
+            new clsChequeImport().fillPanelLayout(ref panel, taking.ToString());
+            Assert.True(panel.Controls["txtTextLine1"].Visible);
+        }
+
+        [Fact]
+        public void ImportedChequeRollsBackRefusedUpdatesAndBulkUpdatesItsCheque()
+        {
+            TestDb.Create();
+            int bookId = FoundationTests.InsertBook("Book F", 7, 7);
+            clsChequeImport import = new clsChequeImport { ChequeBookId = bookId, ClientId = 1, CurrencyId = 1, PrintedDate = new DateTime(2024, 3, 5), ChequeNo = "x", TxtAmount = "75" };
+            LedgerReportTests.ClosingBoxes(() => Assert.False(import.UpdateChequeImport()));
+            LedgerReportTests.ClosingBoxes(() => Assert.False(import.UpdateChequeStatusMDI("clear", "1", "abc", "1", "1")));
+            Assert.True(import.UpdateChequeStatusMDI("clear", "1", "75", "1", "1"));
+
+            // Bulk printing marks the cheque issued; it does not post the clearance again.
+            import.ChequeNo = "7";
+            Assert.True(import.UpdateChequeBulk());
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM tblBankAccount"));
+            Assert.Equal("issued", TestDb.Scalar("SELECT ChequeStatus FROM tblChequePrinted"));
+            Assert.Equal(75.0, TestDb.Scalar("SELECT Amount FROM tblChequePrinted"));
         }
 
         [Fact]

@@ -12,11 +12,14 @@ namespace ChequePrinting.Tests
 {
     public class FoundationTests
     {
+        internal static readonly string[] Fields = { "txtAcPay", "txtBareer", "txtPayeeName1", "txtPayeeName2", "txtDate", "txtAmount", "txtAmountInWords1", "txtAmountInWords2", "txtPlaceOfIssue", "txtTextLine1", "txtTextLine2", "txtTextLine3" };
+
+        /// <summary>A book whose first 8 fields are taken and the last 4 (place of issue, text lines) are not.</summary>
         internal static int InsertBook(string name, int from, int to)
         {
             TestDb.Scalar("INSERT INTO tblBankMaster (BankName) VALUES ('First Bank')");
             GlobalVar.collLabelXY.Clear();
-            string[] fields = { "txtAcPay", "txtBareer", "txtPayeeName1", "txtPayeeName2", "txtDate", "txtAmount", "txtAmountInWords1", "txtAmountInWords2", "txtPlaceOfIssue", "txtTextLine1", "txtTextLine2", "txtTextLine3" };
+            string[] fields = Fields;
             for (int i = 0; i < fields.Length; i++)
                 GlobalVar.collLabelXY.Add(new[] { i < 8 ? "1" : "0", (10 + i).ToString(), (20 + i).ToString(), (100 + i).ToString(), fields[i] });
             clsLayout layout = new clsLayout { BankId = 1, AccountId = 1, CurrencyId = 1, BookName = name, Width = 700, Height = 300, MTop = "5", MRight = "2.5", NoStart = from.ToString(), NoEnd = to.ToString() };

@@ -24,7 +24,7 @@ namespace ChequePrinting.Tests
         }
 
         /// <summary>Runs act while a timer closes any modal box it opens; returns the boxes' captions.</summary>
-        static List<string> ClosingBoxes(Action act)
+        internal static List<string> ClosingBoxes(Action act)
         {
             List<string> boxes = new List<string>();
             using (Timer timer = new Timer { Interval = 300 })
@@ -63,8 +63,9 @@ namespace ChequePrinting.Tests
         {
             GlobalVar.ReportName = type;
             frmReportSelection selection = new frmReportSelection();
-            selection.Show();
-            // Load stops at the icon, looked for beside the test host; the rest of it is done here.
+            // Load stops at the icon, looked for beside the test host, and shows that error; the
+            // rest of it is done here.
+            ClosingBoxes(selection.Show);
             Field<DateTimePicker>(selection, "dtmDateFrom").Value = DateTime.Today.AddDays(-30);
             Field<DateTimePicker>(selection, "dtmDateTo").Value = DateTime.Today;
             ComboBox companies = Field<ComboBox>(selection, "cmbCompany");

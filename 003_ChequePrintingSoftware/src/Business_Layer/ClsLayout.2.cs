@@ -65,7 +65,7 @@ namespace Business_Layer
             cmbAccount.DataSource = dsTemp.Tables[0];
             cmbAccount.DisplayMember = "AccountName";
             cmbAccount.ValueMember = "AccountId";
-            cmbAccount.SelectedIndex = 0;
+            cmbAccount.SelectedIndex = cmbAccount.Items.Count > 0 ? 0 : -1;
             dsTemp.Dispose();
         }
 
@@ -77,7 +77,7 @@ namespace Business_Layer
             cmbChequeBook.DataSource = dsTemp.Tables[0];
             cmbChequeBook.DisplayMember = "ChequeRange";
             cmbChequeBook.ValueMember = "ChequeBookId";
-            cmbChequeBook.SelectedIndex = 0;
+            cmbChequeBook.SelectedIndex = cmbChequeBook.Items.Count > 0 ? 0 : -1;
             dsTemp.Dispose();
         }
 
@@ -89,7 +89,7 @@ namespace Business_Layer
             cmbChequeBook.DataSource = dsTemp.Tables[0];
             cmbChequeBook.DisplayMember = "ChequeNo";
             cmbChequeBook.ValueMember = "ChequePrintedId";
-            cmbChequeBook.SelectedIndex = 0;
+            cmbChequeBook.SelectedIndex = cmbChequeBook.Items.Count > 0 ? 0 : -1;
             dsTemp.Dispose();
         }
 
@@ -214,7 +214,7 @@ namespace Business_Layer
             cmbBankAccount.DataSource = dsTemp.Tables[0];
             cmbBankAccount.DisplayMember = "BankAccount";
             cmbBankAccount.ValueMember = "BankAccountId";
-            cmbBankAccount.SelectedIndex = 0;
+            cmbBankAccount.SelectedIndex = cmbBankAccount.Items.Count > 0 ? 0 : -1;
             dsTemp.Dispose();
         }
 
@@ -232,7 +232,7 @@ namespace Business_Layer
             cmbAccount.DataSource = dsTemp.Tables[0];
             cmbAccount.DisplayMember = "AccountNo";
             cmbAccount.ValueMember = "AccountId";
-            cmbAccount.SelectedIndex = 0;
+            cmbAccount.SelectedIndex = cmbAccount.Items.Count > 0 ? 0 : -1;
             dsTemp.Dispose();
         }
 
@@ -505,7 +505,7 @@ namespace Business_Layer
         public DataSet fillCompanyMasterForReport()
         {
             clsConnectionOLEDB ObjClsConnection = new clsConnectionOLEDB();
-            string strSql = "SELECT tblCompanyMaster.CompanyId, tblCompanyMaster.CompanyName, tblCompanyMaster.CompanyCode, tblCompanyMaster.ContactPersonName, tblCompanyMaster.Mobile1, tblCompanyMaster.Mobile2, tblCompanyMaster.Email, tblCompanyMaster.CompanyOpenDate, tblCompanyMaster.ActiveStatus, tblCompanyMaster.CompanyFooter1, tblCompanyMaster.CompanyFooter2, tblCompanyMaster.CompanyFooter3, tblCompanyMaster.CompanyFooter4, tblCompanyMaster.CompanyFooter5, tblCompanyMaster.InvoiceNoPrefix, tblCompanyMaster.BankName, tblCompanyMaster.BankAcNo, tblCompanyMaster.BranchCode, tblCompanyMaster.IFSCCode, tblCompanyMaster.SwiftCode, tblCompanyMaster.DispDefaultBankInfoinSummaryReport, tblCompanyMaster.DispDefaultBankInfoinContractorReport, tblCompanyMaster.DispDefaultBankInfoinContractorSummary, ifnull(tblCompanyMaster.SummaryReportTitle1,'') as SummaryReportTitle1, ifnull(tblCompanyMaster.SummaryReportTitle2,'') as SummaryReportTitle2  " +
+            string strSql = "SELECT tblCompanyMaster.CompanyId, tblCompanyMaster.CompanyName, tblCompanyMaster.CompanyCode, tblCompanyMaster.ContactPersonName, tblCompanyMaster.Mobile1, tblCompanyMaster.Mobile2, tblCompanyMaster.Email, tblCompanyMaster.CompanyOpenDate, tblCompanyMaster.ActiveStatus, tblCompanyMaster.CompanyFooter1, tblCompanyMaster.CompanyFooter2, tblCompanyMaster.CompanyFooter3, tblCompanyMaster.CompanyFooter4, tblCompanyMaster.CompanyFooter5, tblCompanyMaster.InvoiceNoPrefix, tblCompanyMaster.BankName, tblCompanyMaster.BankAcNo, tblCompanyMaster.BranchCode, tblCompanyMaster.IFSCCode, tblCompanyMaster.SwiftCode, tblCompanyMaster.DispDefaultBankInfoinSummaryReport, tblCompanyMaster.DispDefaultBankInfoinContractorReport, tblCompanyMaster.DispDefaultBankInfoinContractorSummary, iif(IsNull(tblCompanyMaster.SummaryReportTitle1),'',tblCompanyMaster.SummaryReportTitle1) as SummaryReportTitle1, iif(IsNull(tblCompanyMaster.SummaryReportTitle2),'',tblCompanyMaster.SummaryReportTitle2) as SummaryReportTitle2  " +
                             "FROM tblCompanyMaster ORDER BY tblCompanyMaster.CompanyName;";
             DataSet dstTemp = new DataSet();
             dstTemp.Clear();

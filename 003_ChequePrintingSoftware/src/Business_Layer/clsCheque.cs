@@ -300,6 +300,7 @@ namespace Business_Layer
             }
             catch (Exception exp)
             {
+                if (ObjClsConn.Transaction != null) ObjClsConn.RollBackTransaction();
                 MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -366,6 +367,7 @@ namespace Business_Layer
             }
             catch (Exception exp)
             {
+                if (ObjClsConn.Transaction != null) ObjClsConn.RollBackTransaction();
                 MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -400,9 +402,9 @@ namespace Business_Layer
         {
             try
             {
-                // "<> null" serves only as a base condition, so each filter can be appended with
+                // "Is Not Null" serves only as a base condition, so each filter can be appended with
                 // AND.
-                strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID <> null";
+                strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID Is Not Null";
 
                 if (pName != "")
                 {
@@ -635,6 +637,7 @@ namespace Business_Layer
                         }
                         else
                         {
+                            tBox.Visible = true;
                             // X, Y and Width are cast straight to Int32, so those columns must
                             // hold integer values; any other type throws InvalidCastException.
                             tBox.Location = new System.Drawing.Point((Int32)dstTemp.Tables[0].Rows[i]["X"], (Int32)dstTemp.Tables[0].Rows[i]["Y"]);
@@ -678,6 +681,7 @@ namespace Business_Layer
                         }
                         else
                         {
+                            tBox.Visible = true;
                             tBox.Location = new System.Drawing.Point((Int32)dstTemp.Tables[0].Rows[i]["X"], (Int32)dstTemp.Tables[0].Rows[i]["Y"]);
                             tBox.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }

@@ -260,8 +260,7 @@ namespace Business_Layer
             }
         }
         /// <summary>
-        /// Runs the SQL currently held in strQuery inside its own transaction. Whatever was built
-        /// last is what runs, so the order of calls on this instance decides the statement.
+        /// Writes the same columns and values as UpdateChequeImport, in its own transaction.
         /// </summary>
         public bool UpdateChequeBulk()
         {
@@ -269,7 +268,9 @@ namespace Business_Layer
             {
                 ObjClsConn.OpenConnection();
                 ObjClsConn.BeginTransaction();
-                                
+                strQuery = "UPDATE tblChequePrinted SET ClientId ='" + clientId + "', CurrencyId ='" + currencyId + "', " +
+                            "PrintedDate ='" + printedDate.ToString("dd/MM/yyyy") + "', Amount ='" + SqlText(txtAmount) + "', IsPrinted ='1', ChequeStatus = 'issued' WHERE ChequeBookId = " + chequeBookId + " AND ChequeNo = " + SqlNumber(chequeNo) + "";
+
                 if (ObjClsConn.ExcecuteCmd(strQuery) == false)
                 {
                     ObjClsConn.RollBackTransaction();
@@ -389,6 +390,7 @@ namespace Business_Layer
             }
             catch (System.Exception ex)
             {
+                if (ObjClsConn.Transaction != null) ObjClsConn.RollBackTransaction();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return false;
@@ -517,7 +519,7 @@ namespace Business_Layer
         {
             try
             {
-                strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID <> null";
+                strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID Is Not Null";
 
                 if (pName != "")
                 {
@@ -783,6 +785,7 @@ namespace Business_Layer
                         }
                         else
                         {
+                            ctrl.Visible = true;
                             ctrl.Location = new Point((int)dst.Tables[0].Rows[i]["X"], (int)dst.Tables[0].Rows[i]["Y"]);
                             ctrl.Width = (int)dst.Tables[0].Rows[i]["pWidth"];
                         }
@@ -841,6 +844,7 @@ namespace Business_Layer
                             }
                             else
                             {
+                                ctrl.Visible = true;
                                 ctrl.Location = new Point((int)dst.Tables[0].Rows[i]["X"], (int)dst.Tables[0].Rows[i]["Y"]);
                                 ctrl.Width = (int)dst.Tables[0].Rows[i]["pWidth"];
                                 // The font comes from the stored FontConverter string, e.g.

@@ -147,6 +147,7 @@ namespace Business_Layer
             }
             catch (Exception ex)
             {
+                if (this.ObjClsConn.Transaction != null) this.ObjClsConn.RollBackTransaction();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -181,6 +182,7 @@ namespace Business_Layer
             }
             catch (Exception ex)
             {
+                if (this.ObjClsConn.Transaction != null) this.ObjClsConn.RollBackTransaction();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -287,7 +289,7 @@ namespace Business_Layer
         {
             try
             {
-                this.strQuery = this.strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID <> null";
+                this.strQuery = this.strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID Is Not Null";
 
                 if (pName != "")
                 {

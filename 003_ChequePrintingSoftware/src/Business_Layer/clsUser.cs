@@ -270,7 +270,7 @@ namespace Business_Layer
         {
             try
             {
-                this.strQuery = "SELECT UserId, UserName  FROM tblUserMaster WHERE UserId <> null";
+                this.strQuery = "SELECT UserId, UserName  FROM tblUserMaster WHERE UserId Is Not Null";
 
                 if (pName != "")
                 {

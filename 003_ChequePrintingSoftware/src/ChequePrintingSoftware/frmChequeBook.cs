@@ -172,8 +172,9 @@ namespace ChequePrintingSoftware
                 // returns early and keeps the user's input.
                 btnClearLayout_Click(sender, new EventArgs());
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -351,6 +352,7 @@ namespace ChequePrintingSoftware
             Size trueSize = new Size(psize.Width - mtop, psize.Height - mright); 
 
             // A plain bitmap: one made from the panel's screen Graphics crashes libgdiplus in RotateFlip.
+            if (memImage != null) memImage.Dispose();
             memImage = new Bitmap(trueSize.Width, trueSize.Height);
             // This renders the panel with its visible fields into the bitmap, the same way it
             // appears on screen.
@@ -365,6 +367,8 @@ namespace ChequePrintingSoftware
 
             mygraphics.ReleaseHdc(dc1);
             gP.ReleaseHdc(dc2);
+            mygraphics.Dispose();
+            gP.Dispose();
 
             // A quarter turn clockwise, which swaps the image's width and height.
             memImage.RotateFlip(RotateFlipType.Rotate90FlipNone);
@@ -1092,7 +1096,7 @@ namespace ChequePrintingSoftware
             // own coordinates. With start (20,5) and e (26,8) the field moves 6 right and 3 down.
             refTB.Location = new Point(refTB.Location.X - (start.X - e.X), refTB.Location.Y - (start.Y - e.Y));
             // This keeps the scroller handle against the field's right edge as the field moves.
-            panelScroller.Location = new Point(refTB.Location.X + refTB.Width - (start.X - e.X), refTB.Location.Y - (start.Y - e.Y));
+            panelScroller.Location = new Point(refTB.Location.X + refTB.Width, refTB.Location.Y);
             // If the move took the field off the cheque, it is snapped back and the X/Y boxes keep
             // their last value.
             showPanelXYValue(ref refTB);

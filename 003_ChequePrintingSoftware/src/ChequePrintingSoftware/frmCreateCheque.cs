@@ -52,8 +52,6 @@ namespace ChequePrintingSoftware
             if (!flagFill || cmbBookName.SelectedValue == null) return;
             flagFill = false;
             string bookId = cmbBookName.SelectedValue.ToString();
-            // fillPanelLayout only hides the fields a book does not take, so all are shown first.
-            foreach (Control field in pnlCheque.Controls) field.Visible = true;
             objClsCheque.fillPanelLayout(ref pnlCheque, bookId, ref txtMTop, ref txtMRight);
             objClsCheque.fillComboChequeNumber(ref cmbChequeNo, bookId);
             objClsCheque.setComboCurrencyIndex(ref cmbCurrency, bookId);

@@ -420,7 +420,7 @@ namespace ChequePrintingSoftware
             try
             {
                 FormCloase();
-                frmManageAccount Form = new frmManageAccount();
+                frmBackupAndRestore Form = new frmBackupAndRestore();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
                 f = Form;
                 Form.MdiParent = ActiveForm;
@@ -586,7 +586,7 @@ namespace ChequePrintingSoftware
                         return;
                     }
                     frmChangeStatus f = new frmChangeStatus(dgCheques.SelectedRows[0].Cells["ChequeStatus"].Value.ToString().ToUpper(), dgCheques.SelectedRows[0].Cells["ChequePrintedId"].Value.ToString(), dgCheques.SelectedRows[0].Cells["Amount"].Value.ToString(), cmbBank.SelectedValue.ToString(), cmbAccount.SelectedValue.ToString());
-                    Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
+                    f.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
                     f.ShowDialog();
                     btnSearch_Click(sender, new EventArgs());
                 }

@@ -51,7 +51,10 @@ namespace ChequePrintingSoftware
                         break;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
 
 
@@ -79,7 +82,7 @@ namespace ChequePrintingSoftware
                         {
                             query = "SELECT tblChequePrinted.ChequeNo, tblChequePrinted.PrintedDate as IssuedDate, tblClientMaster.ClientName, [tblChequePrinted.Amount], tblChequePrinted.ChequeStatus AS Status " +
                             "FROM tblChequePrinted LEFT JOIN tblClientMaster ON tblChequePrinted.ClientId = tblClientMaster.ClientId " +
-                            "WHERE tblChequePrinted.ChequeNo <> null ";
+                            "WHERE tblChequePrinted.ChequeNo Is Not Null ";
                         }
                         else
                         {

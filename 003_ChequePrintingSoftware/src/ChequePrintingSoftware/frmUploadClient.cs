@@ -259,6 +259,7 @@ namespace ChequePrintingSoftware
                 OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [" + tableName + "]", connection);
                 connection.Open();
                 adapter.Fill(this.dstExcel);
+                connection.Close();
                 return true;
             }
             catch (Exception)
