@@ -38,7 +38,7 @@ namespace CommonClassLibrary.Example
             DateTime now = default;
             Console.WriteLine("GetStringDate() = {0}; GetServerDateTime = {1}, {2}", validators.GetStringDate(), validators.GetServerDateTime(ref now), now);
 
-            clsMain main = new clsMain { mstrCompName = "Example Ltd", mintMoneyRoundingDigits = 2, mintQtyRoundingDigits = 3, mintPercentageMin = 0, mintPercentageMax = 100, objAsmMsg = new clsAsyMessagebox() };
+            clsMain main = new clsMain { mstrCompName = "Example Ltd", mintMoneyRoundingDigits = 2, mintQtyRoundingDigits = 3, mintPercentageMin = 0, mintPercentageMax = 100 };
             clsGeneral general = new clsGeneral { objMain = main };
             foreach (EnumInputType type in new[] { EnumInputType.itInteger, EnumInputType.itAlphanumeric, EnumInputType.itTaxFormula, EnumInputType.itPhone })
             {

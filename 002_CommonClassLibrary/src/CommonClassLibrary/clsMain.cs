@@ -297,8 +297,9 @@ namespace CommonClassLibrary.CommonClassLibrary
             }
             finally
             {
-                // Disposing the message closes its attachments' files.
-                if (objMsg != null) objMsg.Dispose();
+                // The attachments are disposed themselves to close their files: Mono's
+                // MailMessage.Dispose leaves them open.
+                if (objMsg != null) { objMsg.Attachments.Dispose(); objMsg.Dispose(); }
                 if (objSend != null) objSend.Dispose();
             }
 
