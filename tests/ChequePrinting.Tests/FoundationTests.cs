@@ -19,9 +19,8 @@ namespace ChequePrinting.Tests
         {
             TestDb.Scalar("INSERT INTO tblBankMaster (BankName) VALUES ('First Bank')");
             GlobalVar.collLabelXY.Clear();
-            string[] fields = Fields;
-            for (int i = 0; i < fields.Length; i++)
-                GlobalVar.collLabelXY.Add(new[] { i < 8 ? "1" : "0", (10 + i).ToString(), (20 + i).ToString(), (100 + i).ToString(), fields[i] });
+            for (int i = 0; i < Fields.Length; i++)
+                GlobalVar.collLabelXY.Add(new[] { i < 8 ? "1" : "0", (10 + i).ToString(), (20 + i).ToString(), (100 + i).ToString(), Fields[i] });
             clsLayout layout = new clsLayout { BankId = 1, AccountId = 1, CurrencyId = 1, BookName = name, Width = 700, Height = 300, MTop = "5", MRight = "2.5", NoStart = from.ToString(), NoEnd = to.ToString() };
             Assert.True(layout.InsertLayout());
             return Convert.ToInt32(TestDb.Scalar("SELECT MAX(ChequeBookId) FROM tblChequeBook"));
