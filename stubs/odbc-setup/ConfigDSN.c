@@ -3,7 +3,7 @@
  * the driver's "Setup" entry in odbcinst.ini. It writes the DSN and each attribute of the
  * NUL-separated "key=value" list through unixODBC's SQLWriteDSNToIni and
  * SQLWritePrivateProfileString; unixODBC has already chosen system or user odbc.ini from the
- * request. Built by 002_CommonClassLibrary/example (gcc -shared -fPIC ... -lodbcinst). */
+ * request. Built by CommonClassLibrary/example (gcc -shared -fPIC ... -lodbcinst). */
 #include <string.h>
 #include <odbcinst.h>
 
