@@ -119,14 +119,14 @@ namespace CommonClassLibrary.CommonClassLibrary
                                 var result = GetMenuStripSubItem((ToolStripMenuItem)itm1, strname, Enabled);
                                 if (result != null)
                                 {
-                                    return (ToolStripMenuItem)result;
+                                    return result;
                                 }
                             }
                         }
                         else
                         {
                             var result = GetMenuStripSubItem((ToolStripMenuItem)itm1, strname, Enabled);
-                            if (result != null) return (ToolStripMenuItem)result;
+                            if (result != null) return result;
                             if (Operators.CompareString(((ToolStripMenuItem)itm1).Name, strname, false) == 0) return (ToolStripMenuItem)itm1;
                         }
                     }
@@ -165,14 +165,14 @@ namespace CommonClassLibrary.CommonClassLibrary
                                 var result = GetMenuStripSubItem((ToolStripMenuItem)itm2, strname, Enabled);
                                 if (result != null)
                                 {
-                                    return (ToolStripMenuItem)result;
+                                    return result;
                                 }
                             }
                         }
                         else
                         {
                             var result = GetMenuStripSubItem((ToolStripMenuItem)itm2, strname, Enabled);
-                            if (result != null) return (ToolStripMenuItem)result;
+                            if (result != null) return result;
                             if (Operators.CompareString(((ToolStripMenuItem)itm2).Name, strname, false) == 0) return (ToolStripMenuItem)itm2;
                             ((ToolStripMenuItem)itm2).Enabled = Enabled;
                         }
@@ -201,7 +201,6 @@ namespace CommonClassLibrary.CommonClassLibrary
         {
 
             string cZDriver;
-            int nRet;
 
             // The driver name and every attribute end in a null character, and the API reads the
             // attribute list as consecutive null-terminated pairs, e.g. "DSN=x\0Server=y\0...".
@@ -214,8 +213,7 @@ namespace CommonClassLibrary.CommonClassLibrary
             attbString = attbString + "Trusted_Connection=no" + Constants.vbNullChar;
 
             // A zero window handle means no configuration dialog is shown.
-            nRet = SQLConfigDataSource(0, ODBC_ADD_SYS_DSN, cZDriver, System.Text.Encoding.Default.GetBytes(attbString));
-            return nRet;
+            return SQLConfigDataSource(0, ODBC_ADD_SYS_DSN, cZDriver, System.Text.Encoding.Default.GetBytes(attbString));
         }
 
         #endregion
@@ -269,9 +267,7 @@ namespace CommonClassLibrary.CommonClassLibrary
                     // Blank entries in fileList are skipped; fileList itself must not be null.
                     if (Operators.CompareString(file, "", false) != 0)
                     {
-                        System.Net.Mail.Attachment attachment;
-                        attachment = new System.Net.Mail.Attachment(file);
-                        objMsg.Attachments.Add(attachment);
+                        objMsg.Attachments.Add(new System.Net.Mail.Attachment(file));
                     }
                 }
 
@@ -281,11 +277,8 @@ namespace CommonClassLibrary.CommonClassLibrary
                 // the public fields.
                 objSend.Host = mstrHostName;
 
-                //Fill user name and password to be able to login correctly
-                System.Net.NetworkCredential imoCredential = new System.Net.NetworkCredential(mstrHostUser, mstrHostPassword);
-
-                //Adds the credentials and sends the e-mail
-                objSend.Credentials = imoCredential;
+                //Fill user name and password to be able to login correctly, and send the e-mail
+                objSend.Credentials = new System.Net.NetworkCredential(mstrHostUser, mstrHostPassword);
                 objSend.Send(objMsg);
                 functionReturnValue = true;
             }
