@@ -36,17 +36,15 @@ namespace CommonClassLibrary.CommonClassLibrary {
             get { return _objbackwork; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                var objbackwork_DoWorkEventHandler = new DoWorkEventHandler(objbackwork_DoWork);
-                var objbackwork_RunWorkerCompletedEventHandler = new RunWorkerCompletedEventHandler(objbackwork_RunWorkerCompleted);
                 if (_objbackwork != null) {
-                    _objbackwork.DoWork -= objbackwork_DoWorkEventHandler;
-                    _objbackwork.RunWorkerCompleted -= objbackwork_RunWorkerCompletedEventHandler;
+                    _objbackwork.DoWork -= objbackwork_DoWork;
+                    _objbackwork.RunWorkerCompleted -= objbackwork_RunWorkerCompleted;
                 }
 
                 _objbackwork = value;
                 if (_objbackwork != null) {
-                    _objbackwork.DoWork += objbackwork_DoWorkEventHandler;
-                    _objbackwork.RunWorkerCompleted += objbackwork_RunWorkerCompletedEventHandler;
+                    _objbackwork.DoWork += objbackwork_DoWork;
+                    _objbackwork.RunWorkerCompleted += objbackwork_RunWorkerCompleted;
                 }
             }
         }
