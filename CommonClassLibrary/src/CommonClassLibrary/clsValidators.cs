@@ -12,10 +12,8 @@ namespace CommonClassLibrary.CommonClassLibrary
         /// </summary>
         public bool ReturnDateFromString(string strDate, ref string dtDate)
         {
-            bool functionReturnValue = false;
-
             if (!ValidateDate(strDate)) {
-                return functionReturnValue;
+                return false;
             }
 
             if (Convert.ToDateTime(dtDate).Date.CompareTo(DateTime.MinValue) != 0)
@@ -23,8 +21,7 @@ namespace CommonClassLibrary.CommonClassLibrary
                 // Fields are read as dd/mm/yyyy, e.g. "29/02/2024" gives DateSerial(2024, 2, 29).
                 dtDate = Conversions.ToString(DateAndTime.DateSerial(Conversions.ToInteger(Strings.Right(strDate, 4)), Conversions.ToInteger(Strings.Mid(strDate, 4, 2)), Conversions.ToInteger(Strings.Left(strDate, 2))));
             }
-            functionReturnValue = true;
-            return functionReturnValue;
+            return true;
         }
 
         /// <summary>
@@ -34,18 +31,16 @@ namespace CommonClassLibrary.CommonClassLibrary
         /// </summary>
         public bool ValidateDate(string strDate)
         {
-            bool functionReturnValue = false;
-
-            if (Strings.Len(strDate) != 10) return functionReturnValue;
+            if (Strings.Len(strDate) != 10) return false;
             if (Operators.CompareString(Strings.Mid(strDate, 3, 1), "/", false) == 0 & Operators.CompareString(Strings.Mid(strDate, 6, 1), "/", false) == 0)
             {
                 int dd = Conversions.ToInteger(Strings.Left(strDate, 2));
                 int mm = Conversions.ToInteger(Strings.Mid(strDate, 4, 2));
                 int yyyy = Conversions.ToInteger(Strings.Right(strDate, 4));
 
-                if (mm < 1 | mm > 12) return functionReturnValue;
+                if (mm < 1 | mm > 12) return false;
 
-                if (dd < 1) return functionReturnValue;
+                if (dd < 1) return false;
 
                 int endDD = default;
                 switch (mm)
@@ -79,20 +74,19 @@ namespace CommonClassLibrary.CommonClassLibrary
                 }
 
                 if (dd > endDD) {
-                    return functionReturnValue;
+                    return false;
                 }
 
-                functionReturnValue = true;
+                return true;
             }
 
-            return functionReturnValue;
+            return false;
         }
 
         private bool LeapYear(long YYYY)
         {
             // Gregorian rule: 2000 is leap, 1900 is not, 2024 is.
-            bool functionReturnValue = YYYY % 4 == 0 & (YYYY % 100 != 0 | YYYY % 400 == 0);
-            return functionReturnValue;
+            return YYYY % 4 == 0 & (YYYY % 100 != 0 | YYYY % 400 == 0);
         }
 
         /// <summary>
@@ -100,10 +94,8 @@ namespace CommonClassLibrary.CommonClassLibrary
         /// </summary>
         public bool GetServerDateTime(ref DateTime dtmDateTime)
         {
-            bool functionReturnValue = false;
             dtmDateTime = DateAndTime.Now;
-            functionReturnValue = true;
-            return functionReturnValue;
+            return true;
         }
 
         /// <summary>
@@ -111,7 +103,6 @@ namespace CommonClassLibrary.CommonClassLibrary
         /// </summary>
         public DateTime GetLastDateOfMonth(DateTime dtDate)
         {
-            DateTime functionReturnValue;
             int endDD = default, mm;
             int yyyy = DateAndTime.Year(dtDate);
             mm = DateAndTime.Month(dtDate);
@@ -145,14 +136,12 @@ namespace CommonClassLibrary.CommonClassLibrary
                     break;
             }
 
-            functionReturnValue = DateAndTime.DateSerial(yyyy, mm, endDD);
-            return functionReturnValue;
+            return DateAndTime.DateSerial(yyyy, mm, endDD);
         }
 
         public DateTime GetFirstDateOfMonth(DateTime dtDate)
         {
-            var functionReturnValue = DateAndTime.DateSerial(DateAndTime.Year(dtDate), DateAndTime.Month(dtDate), 1);
-            return functionReturnValue;
+            return DateAndTime.DateSerial(DateAndTime.Year(dtDate), DateAndTime.Month(dtDate), 1);
         }
 
 
