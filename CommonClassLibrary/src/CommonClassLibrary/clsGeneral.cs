@@ -340,10 +340,8 @@ namespace CommonClassLibrary.CommonClassLibrary {
 
                 // Only upper-case A-Z pass; lower-case letters are not converted and return 0.
                 case EnumInputType.itUpper: {
-                        int intTmpKey;
-                        intTmpKey = intKey;
-                        switch (intTmpKey) {
-                            case >= 65 when intTmpKey <= 90:
+                        switch (intKey) {
+                            case >= 65 when intKey <= 90:
                                 result = intKey;
                                 break;
                             case 8:
@@ -549,12 +547,10 @@ namespace CommonClassLibrary.CommonClassLibrary {
         /// valid.
         /// </summary>
         public bool ValidatePercentage(double dblData) {
-            bool result = false;
             if (dblData < objMain.mintPercentageMin | dblData > objMain.mintPercentageMax)
-                return result;
-            result = true;
+                return false;
 
-            return result;
+            return true;
         }
 
         /// <summary>
@@ -631,20 +627,17 @@ namespace CommonClassLibrary.CommonClassLibrary {
         /// also gives "", because the loop does not run.
         /// </summary>
         public string GetFormatString(int intDecimalDigits) {
-            string rtnstr;
             int intCtr;
             string strTmp = "";
             if (intDecimalDigits > 0) {
                 strTmp = ".";
             }
 
-            int loopTo = intDecimalDigits;
-            for (intCtr = 1; intCtr <= loopTo; intCtr++) {
+            for (intCtr = 1; intCtr <= intDecimalDigits; intCtr++) {
                 strTmp += "0";
             }
 
-            rtnstr = strTmp;
-            return rtnstr;
+            return strTmp;
         }
     }
 }
