@@ -561,14 +561,14 @@ namespace CommonClassLibrary.CommonClassLibrary {
         public double GetRoundingData(double dblData, bool blnGeneral, int intDecimalDigits) {
             double result;
             // blnGeneral picks the money digits from objMain; otherwise intDecimalDigits is used.
-            double dblTemp = Math.Sign(dblData) / 2d;
-            double dblTemp2;
+            double dblHalf = Math.Sign(dblData) / 2d;
+            double dblScale;
             if (blnGeneral) {
-                dblTemp2 = Math.Pow(10d, objMain.mintMoneyRoundingDigits);
-                result = Conversion.Fix(dblData * dblTemp2 + dblTemp) / dblTemp2;
+                dblScale = Math.Pow(10d, objMain.mintMoneyRoundingDigits);
+                result = Conversion.Fix(dblData * dblScale + dblHalf) / dblScale;
             } else {
-                dblTemp2 = Math.Pow(10d, intDecimalDigits);
-                result = Conversion.Fix(dblData * dblTemp2 + dblTemp) / dblTemp2;
+                dblScale = Math.Pow(10d, intDecimalDigits);
+                result = Conversion.Fix(dblData * dblScale + dblHalf) / dblScale;
             }
 
             return result;
@@ -580,14 +580,14 @@ namespace CommonClassLibrary.CommonClassLibrary {
         /// </summary>
         public double GetRoundingQty(double fltQty, bool blnGeneral, int intDecimalDigits) {
             double result;
-            double dblTemp = Math.Sign(fltQty) / 2d;
-            double dblTemp2;
+            double dblHalf = Math.Sign(fltQty) / 2d;
+            double dblScale;
             if (blnGeneral) {
-                dblTemp2 = Math.Pow(10d, objMain.mintQtyRoundingDigits);
-                result = Conversion.Fix(fltQty * dblTemp2 + dblTemp) / dblTemp2;
+                dblScale = Math.Pow(10d, objMain.mintQtyRoundingDigits);
+                result = Conversion.Fix(fltQty * dblScale + dblHalf) / dblScale;
             } else {
-                dblTemp2 = Math.Pow(10d, intDecimalDigits);
-                result = Conversion.Fix(fltQty * dblTemp2 + dblTemp) / dblTemp2;
+                dblScale = Math.Pow(10d, intDecimalDigits);
+                result = Conversion.Fix(fltQty * dblScale + dblHalf) / dblScale;
             }
 
             return result;
@@ -628,16 +628,16 @@ namespace CommonClassLibrary.CommonClassLibrary {
         /// </summary>
         public string GetFormatString(int intDecimalDigits) {
             int intCtr;
-            string strTmp = "";
+            string strDecimals = "";
             if (intDecimalDigits > 0) {
-                strTmp = ".";
+                strDecimals = ".";
             }
 
             for (intCtr = 1; intCtr <= intDecimalDigits; intCtr++) {
-                strTmp += "0";
+                strDecimals += "0";
             }
 
-            return strTmp;
+            return strDecimals;
         }
     }
 }
