@@ -657,7 +657,7 @@ namespace Business_Layer
         /// Same as fillPanelLayout, but it places Labels named with a "1" suffix. For example, the
         /// row txtPayeeName1 places the label txtPayeeName11.
         /// </summary>
-        public void fillPanelLayoutBulkToPrtint(ref Panel pnl, string bkId, ref TextBox tTop, ref TextBox tRight)
+        public void fillPanelLayoutBulkToPrint(ref Panel pnl, string bkId, ref TextBox tTop, ref TextBox tRight)
         {
             try
             {

@@ -155,7 +155,7 @@ namespace ChequePrintingSoftware
 
             try
             {
-                objClsCheque.fillPanelLayoutBulkToPrtint(ref pnlPrint, cmbBookName.SelectedValue.ToString(), ref txtMTop, ref txtMRight);
+                objClsCheque.fillPanelLayoutBulkToPrint(ref pnlPrint, cmbBookName.SelectedValue.ToString(), ref txtMTop, ref txtMRight);
                 printIndex = 0;
                 if (GlobalVar.printerName != "")
                     printDocument1.PrinterSettings.PrinterName = GlobalVar.printerName;
