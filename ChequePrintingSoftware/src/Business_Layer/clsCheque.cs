@@ -618,13 +618,13 @@ namespace Business_Layer
 
                 DataSet dstTemp = new DataSet();
                 dstTemp = ObjClsConn.Execute(strQuery);
-                if (dstTemp.Tables[0].Rows.Count == 12)
+                if (dstTemp.Tables[0].Rows.Count == GlobalVar.totalChqPerticularNumber)
                 {
                     pnl.Width = (Int32)dstTemp.Tables[0].Rows[0]["mWidth"];
                     pnl.Height = (Int32)dstTemp.Tables[0].Rows[0]["mHeight"];
                     tTop.Text = dstTemp.Tables[0].Rows[0]["MTop"].ToString();
                     tRight.Text = dstTemp.Tables[0].Rows[0]["MRight"].ToString();
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < GlobalVar.totalChqPerticularNumber; i++)
                     {
                         // PerticularsName must match the Name of a TextBox on the panel. A missing
                         // control gives null, and the next property access throws into the catch.
@@ -666,13 +666,13 @@ namespace Business_Layer
 
                 DataSet dstTemp = new DataSet();
                 dstTemp = ObjClsConn.Execute(strQuery);
-                if (dstTemp.Tables[0].Rows.Count == 12)
+                if (dstTemp.Tables[0].Rows.Count == GlobalVar.totalChqPerticularNumber)
                 {
                     pnl.Width = (Int32)dstTemp.Tables[0].Rows[0]["mWidth"];
                     pnl.Height = (Int32)dstTemp.Tables[0].Rows[0]["mHeight"];
                     tTop.Text = dstTemp.Tables[0].Rows[0]["MTop"].ToString();
                     tRight.Text = dstTemp.Tables[0].Rows[0]["MRight"].ToString();
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < GlobalVar.totalChqPerticularNumber; i++)
                     {
                         Label tBox = (Label)pnl.Controls[(string)dstTemp.Tables[0].Rows[i]["PerticularsName"]+"1"];
                         if (dstTemp.Tables[0].Rows[i]["IsTaken"].ToString() == "0")
@@ -717,9 +717,9 @@ namespace Business_Layer
                 tTop.Text = dstTemp.Tables[0].Rows[0]["MTop"].ToString();
                 tRight.Text = dstTemp.Tables[0].Rows[0]["MRight"].ToString();
 
-                if (dstTemp.Tables[0].Rows.Count == 12)
+                if (dstTemp.Tables[0].Rows.Count == GlobalVar.totalChqPerticularNumber)
                 {
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < GlobalVar.totalChqPerticularNumber; i++)
                     {
                         if ((string)dstTemp.Tables[0].Rows[i]["PerticularsName"] == "txtPayeeName1")
                         {

@@ -768,12 +768,12 @@ namespace Business_Layer
 
                 dst = ObjClsConn.Execute(strQuery);
 
-                if (dst.Tables[0].Rows.Count == 12)
+                if (dst.Tables[0].Rows.Count == Modules.GlobalVar.totalChqPerticularNumber)
                 {
                     pnl.Width = (int)dst.Tables[0].Rows[0]["mWidth"];
                     pnl.Height = (int)dst.Tables[0].Rows[0]["mHeight"];
                     
-                    for (int i = 0; i < 12; i++)
+                    for (int i = 0; i < Modules.GlobalVar.totalChqPerticularNumber; i++)
                     {
                         TextBox ctrl = (TextBox)pnl.Controls[(string)dst.Tables[0].Rows[i]["PerticularsName"]];
                         
