@@ -114,10 +114,10 @@ namespace Business_Layer
             try
             {
                 ObjClsConn.OpenConnection();
-                ObjClsConn.BeginTransaction(); bool flag;
+                ObjClsConn.BeginTransaction();
                
 
-                if (flag = ObjClsConn.ExcecuteCmd(strQuery))
+                if (ObjClsConn.ExcecuteCmd(strQuery))
                 {
                     int chqId, i;
                     // The new book's id is read back as the highest ChequeBookId, so this must run
@@ -132,11 +132,9 @@ namespace Business_Layer
                         // by that name, so it must be filled in before the layout can be placed.
                         this.strQuery = "INSERT INTO tblChequePerticulars (ChequeBookId, PerticularsId, PerticularsName, X, Y, IsTaken) VALUES(" + chqId + "," + i + ",'',"
                         + GlobalVar.collLabelXY[i][1] + "," + GlobalVar.collLabelXY[i][2] + "," + GlobalVar.collLabelXY[i][0] + ")";
-                        flag = ObjClsConn.ExcecuteCmd(strQuery); 
-
                         // The first failed particulars insert rolls back the book row as well, so
                         // a book is never committed with only some of its field positions.
-                        if (!flag)
+                        if (!ObjClsConn.ExcecuteCmd(strQuery))
                         {
                             ObjClsConn.RollBackTransaction(); return false;
                         }   

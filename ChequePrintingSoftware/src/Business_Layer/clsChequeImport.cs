@@ -337,8 +337,7 @@ namespace Business_Layer
 
                 strQuery = "Update tblChequePrinted SET ChequeStatus = '" + SqlText(sts) + "'  Where ChequePrintedId = " + SqlNumber(chqId) + "";
 
-                bool boolreturn = ObjClsConn.ExcecuteCmd(strQuery);
-                if (boolreturn == false)
+                if (ObjClsConn.ExcecuteCmd(strQuery) == false)
                 {
                     ObjClsConn.RollBackTransaction();
 
@@ -348,8 +347,7 @@ namespace Business_Layer
                 // The delete always runs, so moving a cheque away from "clear" removes its earlier
                 // debit. Setting "clear" twice still leaves only one debit row.
                 strQuery = "Delete From tblBankAccount Where ChequePrintedId = " + SqlNumber(chqId) + "";
-                boolreturn = ObjClsConn.ExcecuteCmd(strQuery);
-                if (boolreturn == false)
+                if (ObjClsConn.ExcecuteCmd(strQuery) == false)
                 {
                     ObjClsConn.RollBackTransaction();
 
@@ -369,9 +367,7 @@ namespace Business_Layer
                     strQuery = "INSERT INTO tblBankAccount (BankId, AccountId,ChequePrintedId, Perticulars, CD, Amount, BADate) " +
                             "VALUES(" + SqlNumber(bId) + "," + SqlNumber(aId) + "," + SqlNumber(chqId) + ",'Cheque Clearance','Debit'," + SqlNumber(amt) + ",'" + DateTime.Now.ToString("dd/MM/yyyy") + "')";
 
-                    boolreturn = ObjClsConn.ExcecuteCmd(strQuery);
-
-                    if (boolreturn == false)
+                    if (ObjClsConn.ExcecuteCmd(strQuery) == false)
                     {
                         ObjClsConn.RollBackTransaction();
 
