@@ -119,10 +119,10 @@ namespace Business_Layer
 
                 if (ObjClsConn.ExcecuteCmd(strQuery))
                 {
-                    int chqId, i;
+                    int bookId, i;
                     // The new book's id is read back as the highest ChequeBookId, so this must run
                     // after the first statement succeeds and inside the same transaction.
-                    chqId = Int32.Parse(this.ObjClsConn.Execute("Select MAX(ChequeBookId) From tblChequeBook").Tables[0].Rows[0][0].ToString());
+                    bookId = Int32.Parse(this.ObjClsConn.Execute("Select MAX(ChequeBookId) From tblChequeBook").Tables[0].Rows[0][0].ToString());
                     // One tblChequePerticulars row is written per layout entry, and the list
                     // position becomes PerticularsId. Each entry is read as [0] IsTaken, [1] X,
                     // [2] Y, so reordering the list changes which field each row describes.
@@ -130,7 +130,7 @@ namespace Business_Layer
                     {
                         // PerticularsName is stored empty here. fillPanelLayout looks up controls
                         // by that name, so it must be filled in before the layout can be placed.
-                        this.strQuery = "INSERT INTO tblChequePerticulars (ChequeBookId, PerticularsId, PerticularsName, X, Y, IsTaken) VALUES(" + chqId + "," + i + ",'',"
+                        this.strQuery = "INSERT INTO tblChequePerticulars (ChequeBookId, PerticularsId, PerticularsName, X, Y, IsTaken) VALUES(" + bookId + "," + i + ",'',"
                         + GlobalVar.collLabelXY[i][1] + "," + GlobalVar.collLabelXY[i][2] + "," + GlobalVar.collLabelXY[i][0] + ")";
                         // The first failed particulars insert rolls back the book row as well, so
                         // a book is never committed with only some of its field positions.
@@ -672,16 +672,16 @@ namespace Business_Layer
                     tRight.Text = dstTemp.Tables[0].Rows[0]["MRight"].ToString();
                     for (int i = 0; i < GlobalVar.totalChqPerticularNumber; i++)
                     {
-                        Label tBox = (Label)pnl.Controls[(string)dstTemp.Tables[0].Rows[i]["PerticularsName"]+"1"];
+                        Label lbl = (Label)pnl.Controls[(string)dstTemp.Tables[0].Rows[i]["PerticularsName"]+"1"];
                         if (dstTemp.Tables[0].Rows[i]["IsTaken"].ToString() == "0")
                         {
-                            tBox.Visible = false;
+                            lbl.Visible = false;
                         }
                         else
                         {
-                            tBox.Visible = true;
-                            tBox.Location = new System.Drawing.Point((Int32)dstTemp.Tables[0].Rows[i]["X"], (Int32)dstTemp.Tables[0].Rows[i]["Y"]);
-                            tBox.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
+                            lbl.Visible = true;
+                            lbl.Location = new System.Drawing.Point((Int32)dstTemp.Tables[0].Rows[i]["X"], (Int32)dstTemp.Tables[0].Rows[i]["Y"]);
+                            lbl.Width = (Int32)dstTemp.Tables[0].Rows[i]["pWidth"];
                         }
                     }
                 }
