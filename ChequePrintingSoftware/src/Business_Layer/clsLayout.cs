@@ -289,7 +289,7 @@ namespace Business_Layer
         {
             try
             {
-                this.strQuery = this.strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID Is Not Null";
+                this.strQuery = "SELECT ClientId, ClientName ,Address, ContactNo  FROM tblClientMaster WHERE ClientID Is Not Null";
 
                 if (pName != "")
                 {

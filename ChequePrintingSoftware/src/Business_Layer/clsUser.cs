@@ -212,7 +212,7 @@ namespace Business_Layer
         {
             try
             {
-                this.strQuery = this.strQuery = "SELECT UserId, UserName, Password  FROM tblUserMaster";
+                this.strQuery = "SELECT UserId, UserName, Password  FROM tblUserMaster";
                 if (pId != 0)
                 {
                     this.strQuery = this.strQuery + " Where UserId =" + pId;
