@@ -128,7 +128,7 @@ namespace ChequePrinting.Tests
             new clsClient { ClientName = "John Doe", Address = "", ContactNo = "999" }.InsertClient();
 
             DataSet found = new DataSet();
-            Assert.True(new clsCheque().GetLayoutSearch(ref found, "Roe", "0123"));
+            Assert.True(new clsCheque().GetClientSearch(ref found, "Roe", "0123"));
             Assert.Equal(1, found.Tables[0].Rows.Count);
             client.ClientId = (int)found.Tables[0].Rows[0]["ClientId"];
             Assert.True(client.CheckAvailabilityForUpdate("John Doe"));
@@ -138,7 +138,7 @@ namespace ChequePrinting.Tests
             Assert.True(client.UpdateClient());
             Assert.Equal("2 Low St", TestDb.Scalar("SELECT Address FROM tblClientMaster WHERE ClientName = 'Jane Roe'"));
             Assert.True(client.DeleteClient());
-            Assert.False(new clsCheque().GetLayoutSearch(ref found, "Roe", ""));
+            Assert.False(new clsCheque().GetClientSearch(ref found, "Roe", ""));
         }
 
         [Fact]

@@ -396,7 +396,7 @@ namespace Business_Layer
         /// Empty filters are skipped, so two empty strings list every client. Each filter is a
         /// substring match. Returns whether any row matched, and dstTemp is replaced either way.
         /// </summary>
-        public bool GetLayoutSearch(ref DataSet dstTemp, string pName, string pContactNo)
+        public bool GetClientSearch(ref DataSet dstTemp, string pName, string pContactNo)
         {
             try
             {

@@ -511,7 +511,7 @@ namespace Business_Layer
         /// empty string. With both arguments empty, every client is listed. A null argument is
         /// treated as non-empty.
         /// </summary>
-        public bool GetLayoutSearch(ref DataSet dstTemp, string pName, string pContactNo)
+        public bool GetClientSearch(ref DataSet dstTemp, string pName, string pContactNo)
         {
             try
             {

@@ -285,7 +285,7 @@ namespace Business_Layer
             }
         }
 
-        public bool GetLayoutSearch(ref DataSet dstTemp, string pName)
+        public bool GetClientSearch(ref DataSet dstTemp, string pName)
         {
             try
             {

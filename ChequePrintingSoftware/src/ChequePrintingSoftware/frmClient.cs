@@ -106,7 +106,7 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                objClsCheque.GetLayoutSearch(ref dstGeneral, txtSearchName.Text.Trim(), txtSearchContactNo.Text.Trim());
+                objClsCheque.GetClientSearch(ref dstGeneral, txtSearchName.Text.Trim(), txtSearchContactNo.Text.Trim());
                 dgvClient.DataSource = dstGeneral.Tables[0];
                 dgvClient.Columns["ClientId"].Visible = false;
             }
