@@ -105,12 +105,12 @@ namespace Business_Layer
         /// Whether another account of the same bank has this number. The row being edited
         /// (AccountId) is left out, so an AccountId of 0 checks every row.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string accountNo)
         {
             try
             {
                 this.strQuery = "SELECT AccountNo FROM tblAccountMaster WHERE AccountNo = ? AND BankId = ? AND AccountId <> ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, bankId, accountId);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, accountNo, bankId, accountId);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else

@@ -86,12 +86,12 @@ namespace Business_Layer
         /// Whether another bank has this name. The row being edited (BankId) is left out, so
         /// a BankId of 0 checks every row.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string bankName)
         {
             try
             {
                 this.strQuery = "SELECT BankName FROM tblBankMaster WHERE BankName = ? AND BankId <> ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, bankId);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, bankName, bankId);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else

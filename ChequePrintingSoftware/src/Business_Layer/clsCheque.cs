@@ -375,11 +375,11 @@ namespace Business_Layer
         /// Returns true when a client with exactly this name already exists. It also returns false
         /// after a shown error, so false does not prove the name is free.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string clientName)
         {
             try
             {
-                strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = '" + EscapeSql(p) + "'";
+                strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = '" + EscapeSql(clientName) + "'";
                 DataSet dstTemp = new DataSet();
                 dstTemp = ObjClsConn.Execute(strQuery);
                 if (dstTemp.Tables[0].Rows.Count > 0) return true;

@@ -485,11 +485,11 @@ namespace Business_Layer
         /// True when a client with exactly this name exists. It is also false on a query error, so
         /// false does not by itself mean the name is free.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string clientName)
         {
             try
             {
-                strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = '" + SqlText(p) + "'";
+                strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = '" + SqlText(clientName) + "'";
 
                 DataSet dst = ObjClsConn.Execute(strQuery);
                 if (dst.Tables[0].Rows.Count > 0)

@@ -115,12 +115,12 @@ namespace Business_Layer
             }
         }
 
-        public bool CheckAvailabilityForUpdate(string p)
+        public bool CheckAvailabilityForUpdate(string clientName)
         {
             try
             {
                 this.strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = ? AND ClientId <> ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, clientId);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, clientName, clientId);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else
@@ -133,12 +133,12 @@ namespace Business_Layer
             }
         }
 
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string clientName)
         {
             try
             {
                 this.strQuery = "SELECT ClientName FROM tblClientMaster WHERE ClientName = ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, clientName);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else

@@ -86,12 +86,12 @@ namespace Business_Layer
         /// Whether another company has this name. The row being edited (CompanyId) is left out, so
         /// a CompanyId of 0 checks every row.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string companyName)
         {
             try
             {
                 this.strQuery = "SELECT CompanyName FROM tblCompanyMaster WHERE CompanyName = ? AND CompanyId <> ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, companyId);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, companyName, companyId);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else

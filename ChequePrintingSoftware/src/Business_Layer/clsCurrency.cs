@@ -139,12 +139,12 @@ namespace Business_Layer
         /// Whether another currency has this short name. The row being edited (CurrencyId) is left
         /// out, so a CurrencyId of 0 checks every row.
         /// </summary>
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string shortName)
         {
             try
             {
                 this.strQuery = "SELECT ShortName FROM tblCurrencyMaster WHERE ShortName = ? AND CurrencyId <> ?";
-                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, p, currencyId);
+                DataSet dstTemp = this.ObjClsConn.Execute(strQuery, shortName, currencyId);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
                 else

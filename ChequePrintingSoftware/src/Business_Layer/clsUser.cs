@@ -230,11 +230,11 @@ namespace Business_Layer
             }
         }
 
-        public bool CheckAvailability(string p)
+        public bool CheckAvailability(string userName)
         {
             try
             {
-                this.strQuery = "SELECT UserName FROM tblUserMaster WHERE UserName = '" + EscapeSql(p) + "'";
+                this.strQuery = "SELECT UserName FROM tblUserMaster WHERE UserName = '" + EscapeSql(userName) + "'";
                 DataSet dstTemp = this.ObjClsConn.Execute(strQuery);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
@@ -248,11 +248,11 @@ namespace Business_Layer
             }
         }
 
-        public bool CheckAvailabilityForUpdate(string p)
+        public bool CheckAvailabilityForUpdate(string userName)
         {
             try
             {
-                this.strQuery = "SELECT UserName FROM tblUserMaster WHERE UserName = '" + EscapeSql(p) + "' AND UserId <> "+userId;
+                this.strQuery = "SELECT UserName FROM tblUserMaster WHERE UserName = '" + EscapeSql(userName) + "' AND UserId <> "+userId;
                 DataSet dstTemp = this.ObjClsConn.Execute(strQuery);
                 if (dstTemp.Tables[0].Rows.Count > 0)
                 { return true; }
