@@ -81,8 +81,7 @@ namespace ChequePrintingSoftware
             }
             catch (Exception exception)
             {
-                Exception exception2 = exception;
-                MessageBox.Show(exception2.Message, null, MessageBoxButtons.OK, MessageBoxIcon.None);
+                MessageBox.Show(exception.Message, null, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
             finally
             {
@@ -274,24 +273,13 @@ namespace ChequePrintingSoftware
             try
             {
                 this.lblMessage.Text = "";
-                var KeyChar = (int) e.KeyChar;
-                var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itInteger;
-                var Arguments = false;
-                var cmp = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
-                if (cmp == 0)
+                if (GlobalVar.objGeneral.ValidateKey((int) e.KeyChar, CommonClassLibrary.CommonClassLibrary.EnumInputType.itInteger, false) == 0)
                     e.Handled = true;
 
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                var exception = exception1;
-                var DisplayMessage = GlobalVar.objMsgBox;
-                var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
-                var companyName = GlobalVar.mstrCompName;
-                var ans = false;
-                DisplayMessage.DisplayMessage(message, type, companyName, ans);
+                GlobalVar.objMsgBox.DisplayMessage(exception.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information, GlobalVar.mstrCompName, false);
             }
         }
 
@@ -300,24 +288,13 @@ namespace ChequePrintingSoftware
             try
             {
                 this.lblMessage.Text = "";
-                var KeyChar = (int) e.KeyChar;
-                var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itPhone;
-                var Arguments = false;
-                var strVlaue = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
-                if (strVlaue == 0)
+                if (GlobalVar.objGeneral.ValidateKey((int) e.KeyChar, CommonClassLibrary.CommonClassLibrary.EnumInputType.itPhone, false) == 0)
                     e.Handled = true;
 
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                var exception = exception1;
-                var DisplayMessage = GlobalVar.objMsgBox;
-                var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
-                var companyName = GlobalVar.mstrCompName;
-                var ans = false;
-                DisplayMessage.DisplayMessage(message, type, companyName, ans);
+                GlobalVar.objMsgBox.DisplayMessage(exception.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information, GlobalVar.mstrCompName, false);
             }
         }
 
@@ -326,62 +303,46 @@ namespace ChequePrintingSoftware
             try
             {
                 this.lblMessage.Text = "";
-                var KeyChar = (int) e.KeyChar;
-                var objClsValidation = GlobalVar.objGeneral;
-                var CommonClassLibrary_EnumInputType = CommonClassLibrary.CommonClassLibrary.EnumInputType.itAplha;
-                var Arguments = false;
-                var strVlaue = objClsValidation.ValidateKey(((int) e.KeyChar), CommonClassLibrary_EnumInputType, Arguments);
-                if (strVlaue == 0)
+                if (GlobalVar.objGeneral.ValidateKey((int) e.KeyChar, CommonClassLibrary.CommonClassLibrary.EnumInputType.itAplha, false) == 0)
                     e.Handled = true;
 
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                var exception = exception1;
-                var DisplayMessage = GlobalVar.objMsgBox;
-                var message = exception.Message;
-                var type = CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information;
-                var companyName = GlobalVar.mstrCompName;
-                var ans = false;
-                DisplayMessage.DisplayMessage(message, type, companyName, ans);
+                GlobalVar.objMsgBox.DisplayMessage(exception.Message, CommonClassLibrary.CommonClassLibrary.clsAsyMessagebox.MsgBoxType.Information, GlobalVar.mstrCompName, false);
             }
         }
 
         /// <summary>
-        /// Walks every row that ReadFile loaded. i and index always advance together, so both point
-        /// at the same row.
+        /// Walks every row that ReadFile loaded.
         /// </summary>
         private bool UploadToDatabase(string fileName)
         {
             try
             {
-                int i = 0;
                 int index = 0;
                 while (index < this.dstExcel.Tables[0].Rows.Count)
                 {
                     // If the Name, Address or ContactNo column is missing, this throws and stops
                     // the import with that error shown. Rows inserted before that point stay
                     // inserted.
-                    this.objClsClient.ClientName = this.dstExcel.Tables[0].Rows[i]["Name"].ToString();
-                    this.objClsClient.Address = this.dstExcel.Tables[0].Rows[i]["Address"].ToString();
-                    this.objClsClient.ContactNo = this.dstExcel.Tables[0].Rows[i]["ContactNo"].ToString();
+                    this.objClsClient.ClientName = this.dstExcel.Tables[0].Rows[index]["Name"].ToString();
+                    this.objClsClient.Address = this.dstExcel.Tables[0].Rows[index]["Address"].ToString();
+                    this.objClsClient.ContactNo = this.dstExcel.Tables[0].Rows[index]["ContactNo"].ToString();
                     // A row is inserted only when this check returns false and the name is not
                     // empty. Otherwise the row is skipped.
-                    var cmp = this.objClsClient.CheckAvailability(this.objClsClient.ClientName);
-                    if (!cmp && this.objClsClient.ClientName != "")
+                    if (!this.objClsClient.CheckAvailability(this.objClsClient.ClientName) && this.objClsClient.ClientName != "")
                     {
                         this.objClsClient.InsertClient();
                     }
                     index++;
-                    i++;
                 }
                 // Shown whenever the loop finishes, however many rows were inserted or skipped.
                 MessageBox.Show("File Imported Successfully...", "Upload Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return true;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                Exception exception = exception2;
                 MessageBox.Show(exception.Message, null, MessageBoxButtons.OK, MessageBoxIcon.None);
                 return false;
             }
