@@ -25,7 +25,7 @@ namespace ChequePrintingSoftware
         private OpenFileDialog dialog;
         private clsClient objClsClient = new clsClient();
         private Button btnUpload;
-        private Button btnBrows;
+        private Button btnBrowse;
         private Label label2;
         private LinkLabel lnkShowFormat;
         private Label lblMessage;
@@ -40,7 +40,7 @@ namespace ChequePrintingSoftware
         /// A new dialog is made on every click and only .csv files are offered. The path box is
         /// read-only, so its text normally comes from here.
         /// </summary>
-        private void btnBrows_Click(object sender, EventArgs e)
+        private void btnBrowse_Click(object sender, EventArgs e)
         {
             this.dialog = new OpenFileDialog();
             this.dialog.Filter = "Excel Files (*.csv)|*.csv";
@@ -61,17 +61,17 @@ namespace ChequePrintingSoftware
                 if (this.txtUploadPath.Text == "")
                 {
                     this.lblMessage.Text = "Enter Path...";
-                    this.btnBrows.Focus();
+                    this.btnBrowse.Focus();
                 }
                 else if (!File.Exists(this.txtUploadPath.Text))
                 {
                     this.lblMessage.Text = "Enter Correct Path...";
-                    this.btnBrows.Focus();
+                    this.btnBrowse.Focus();
                 }
                 else if (!this.ReadFile(this.txtUploadPath.Text, ""))
                 {
                     this.lblMessage.Text = "Can not Read File...";
-                    this.btnBrows.Focus();
+                    this.btnBrowse.Focus();
                 }
                 else
                 {
@@ -90,7 +90,7 @@ namespace ChequePrintingSoftware
             }
         }
 
-        private void frmClient_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmUploadClient_FormClosed(object sender, FormClosedEventArgs e)
         {
             try
             {
@@ -103,7 +103,7 @@ namespace ChequePrintingSoftware
             }
         }
 
-        private void frmClient_Load(object sender, EventArgs e)
+        private void frmUploadClient_Load(object sender, EventArgs e)
         {
             try
             {
@@ -128,7 +128,7 @@ namespace ChequePrintingSoftware
         {
             this.lblMessage = new Label();
             this.btnUpload = new Button();
-            this.btnBrows = new Button();
+            this.btnBrowse = new Button();
             this.label2 = new Label();
             this.txtUploadPath = new TextBox();
             this.lnkShowFormat = new LinkLabel();
@@ -149,14 +149,14 @@ namespace ChequePrintingSoftware
             this.btnUpload.Text = "Upload";
             this.btnUpload.UseVisualStyleBackColor = true;
             this.btnUpload.Click += new EventHandler(this.btnUpload_Click);
-            this.btnBrows.Font = new Font("Verdana", 8.25f, FontStyle.Bold);
-            this.btnBrows.Location = new Point(0x11d, 0x36);
-            this.btnBrows.Name = "btnBrows";
-            this.btnBrows.Size = new Size(0x69, 0x1f);
-            this.btnBrows.TabIndex = 0x69;
-            this.btnBrows.Text = "Brows";
-            this.btnBrows.UseVisualStyleBackColor = true;
-            this.btnBrows.Click += new EventHandler(this.btnBrows_Click);
+            this.btnBrowse.Font = new Font("Verdana", 8.25f, FontStyle.Bold);
+            this.btnBrowse.Location = new Point(0x11d, 0x36);
+            this.btnBrowse.Name = "btnBrowse";
+            this.btnBrowse.Size = new Size(0x69, 0x1f);
+            this.btnBrowse.TabIndex = 0x69;
+            this.btnBrowse.Text = "Brows";
+            this.btnBrowse.UseVisualStyleBackColor = true;
+            this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
             this.label2.AutoSize = true;
             this.label2.Font = new Font("Verdana", 8.25f, FontStyle.Bold);
             this.label2.ForeColor = Color.Black;
@@ -188,7 +188,7 @@ namespace ChequePrintingSoftware
             this.ClientSize = new Size(0x207, 0x6a);
             base.Controls.Add(this.lnkShowFormat);
             base.Controls.Add(this.btnUpload);
-            base.Controls.Add(this.btnBrows);
+            base.Controls.Add(this.btnBrowse);
             base.Controls.Add(this.label2);
             base.Controls.Add(this.txtUploadPath);
             base.Controls.Add(this.lblMessage);
@@ -200,8 +200,8 @@ namespace ChequePrintingSoftware
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Upload Client";
             base.TopMost = true;
-            base.Load += new EventHandler(this.frmClient_Load);
-            base.FormClosed += new FormClosedEventHandler(this.frmClient_FormClosed);
+            base.Load += new EventHandler(this.frmUploadClient_Load);
+            base.FormClosed += new FormClosedEventHandler(this.frmUploadClient_FormClosed);
             base.ResumeLayout(false);
             base.PerformLayout();
         }
