@@ -22,7 +22,7 @@ namespace ChequePrintingSoftware
         private clsLayout objClsLayout = new clsLayout();
         private Boolean flagBank = false;
         private Boolean flagAccount = false;
-        public Form f = new Form();
+        public Form childForm = new Form();
         private DataSet dstGeneral = new DataSet();
 
         private void frmMainMDI_Load(object sender, EventArgs e)
@@ -109,12 +109,12 @@ namespace ChequePrintingSoftware
             }
         }
 
-        public void FormCloase()
+        public void CloseChildForm()
         {
             try
             {
-                f.Dispose();
-                f.Close();
+                childForm.Dispose();
+                childForm.Close();
             }
             catch
             {
@@ -125,10 +125,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmCompany Form = new frmCompany();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -141,10 +141,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmUser Form = new frmUser();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -157,10 +157,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmClient Form = new frmClient();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -173,10 +173,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmBank Form = new frmBank();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -189,10 +189,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmBankAccount Form = new frmBankAccount();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -210,10 +210,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmChequeBook Form = new frmChequeBook();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -226,10 +226,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmCreateCheque Form = new frmCreateCheque();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -242,10 +242,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmBulkCreateCheque Form = new frmBulkCreateCheque();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -258,10 +258,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmUploadClient Form = new frmUploadClient();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -274,10 +274,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmPrinter Form = new frmPrinter();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -290,10 +290,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmCurrency Form = new frmCurrency();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -306,10 +306,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmStopPrintLetter Form = new frmStopPrintLetter();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -322,10 +322,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmCancellation Form = new frmCancellation();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -338,10 +338,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmChequeBookRequest Form = new frmChequeBookRequest();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -354,10 +354,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmDbConfig Form = new frmDbConfig();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -370,10 +370,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmRegister Form = new frmRegister();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -386,10 +386,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmManageAccount Form = new frmManageAccount();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -402,10 +402,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmBackupAndRestore Form = new frmBackupAndRestore();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
 
@@ -419,10 +419,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmBackupAndRestore Form = new frmBackupAndRestore();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -435,10 +435,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmVoucher Form = new frmVoucher();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 Form.Show();
             }
@@ -451,10 +451,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmReportSelection Form = new frmReportSelection();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 GlobalVar.ReportName = GlobalVar.enReportType.rptCheque;
                 Form.Show();
@@ -468,10 +468,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmReportSelection Form = new frmReportSelection();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 GlobalVar.ReportName = GlobalVar.enReportType.rptAccount;
                 Form.Show();
@@ -485,10 +485,10 @@ namespace ChequePrintingSoftware
         {
             try
             {
-                FormCloase();
+                CloseChildForm();
                 frmAbout Form = new frmAbout();
                 Form.Icon = new Icon(Application.StartupPath + "\\icons\\icon.ico");
-                f = Form;
+                childForm = Form;
                 Form.MdiParent = ActiveForm;
                 GlobalVar.ReportName = GlobalVar.enReportType.rptAccount;
                 Form.Show();
