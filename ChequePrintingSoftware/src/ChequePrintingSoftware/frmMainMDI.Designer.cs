@@ -239,7 +239,7 @@ namespace ChequePrintingSoftware
             this.setDatabaseToolStripMenuItem.Name = "setDatabaseToolStripMenuItem";
             this.setDatabaseToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
             this.setDatabaseToolStripMenuItem.Text = "Set Database";
-            this.setDatabaseToolStripMenuItem.Click += new System.EventHandler(this.mnuDbConncetion_Click);
+            this.setDatabaseToolStripMenuItem.Click += new System.EventHandler(this.mnuDbConnection_Click);
             // 
             // mnuPrintCheque1
             // 

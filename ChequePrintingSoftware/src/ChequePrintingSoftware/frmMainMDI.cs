@@ -350,7 +350,7 @@ namespace ChequePrintingSoftware
             }
         }
 
-        private void mnuDbConncetion_Click(object sender, EventArgs e)
+        private void mnuDbConnection_Click(object sender, EventArgs e)
         {
             try
             {
