@@ -24,9 +24,9 @@ namespace ChequePrintingSoftware.Reports
         /// </summary>
         public virtual ReportDocument CreateReport()
         {
-            rptBankAccount account1 = new rptBankAccount();
-            ((Component) account1).Site = base.Site;
-            return account1;
+            rptBankAccount rpt = new rptBankAccount();
+            rpt.Site = base.Site;
+            return rpt;
         }
 
         /// <summary>
@@ -34,8 +34,7 @@ namespace ChequePrintingSoftware.Reports
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
-            string text1 = null;
-            return text1;
+            return null;
         }
 
         /// <summary>
