@@ -206,20 +206,20 @@ namespace ChequePrintingSoftware
                             // and is found by swapping the prefix. Replace is case-sensitive, so
                             // "txtTextLine1" becomes "chkTextLine1" and the capital "Text" is left
                             // alone.
-                            TextBox temp = (TextBox)panelChequeMain.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString()];
-                            CheckBox parameter = (CheckBox)this.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk")];
+                            TextBox txtField = (TextBox)panelChequeMain.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString()];
+                            CheckBox chkField = (CheckBox)this.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk")];
                             string paraName = dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk");
                             if (dstGeneral.Tables[0].Rows[i]["IsTaken"].ToString() == "1")
                             {
-                                temp.Location = new Point(int.Parse(dstGeneral.Tables[0].Rows[i]["X"].ToString()), int.Parse(dstGeneral.Tables[0].Rows[i]["Y"].ToString()));
-                                temp.Width = int.Parse(dstGeneral.Tables[0].Rows[i]["SubW"].ToString());
+                                txtField.Location = new Point(int.Parse(dstGeneral.Tables[0].Rows[i]["X"].ToString()), int.Parse(dstGeneral.Tables[0].Rows[i]["Y"].ToString()));
+                                txtField.Width = int.Parse(dstGeneral.Tables[0].Rows[i]["SubW"].ToString());
                                 // Setting Checked raises that check box's CheckedChanged handler,
                                 // which shows or hides the field on the panel.
-                                parameter.Checked = true;
+                                chkField.Checked = true;
                             }
                             else
                             {
-                                parameter.Checked = false;
+                                chkField.Checked = false;
                             }
                         }
                     }
@@ -1124,18 +1124,18 @@ namespace ChequePrintingSoftware
                         panelChequeMain.Height = (int)dstGeneral.Tables[0].Rows[0]["MainH"];
                         for (int i = 0; i < Modules.GlobalVar.totalChqPerticularNumber; i++)
                         {
-                            TextBox temp = (TextBox)panelChequeMain.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString()];
-                            CheckBox parameter = (CheckBox)this.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk")];
+                            TextBox txtField = (TextBox)panelChequeMain.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString()];
+                            CheckBox chkField = (CheckBox)this.Controls[dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk")];
                             string paraName = dstGeneral.Tables[0].Rows[i]["PerticularsName"].ToString().Replace("txt", "chk");
                             if (dstGeneral.Tables[0].Rows[i]["IsTaken"].ToString() == "1")
                             {
-                                temp.Location = new Point(int.Parse(dstGeneral.Tables[0].Rows[i]["X"].ToString()), int.Parse(dstGeneral.Tables[0].Rows[i]["Y"].ToString()));
-                                temp.Width = int.Parse(dstGeneral.Tables[0].Rows[i]["SubW"].ToString());
-                                parameter.Checked = true;
+                                txtField.Location = new Point(int.Parse(dstGeneral.Tables[0].Rows[i]["X"].ToString()), int.Parse(dstGeneral.Tables[0].Rows[i]["Y"].ToString()));
+                                txtField.Width = int.Parse(dstGeneral.Tables[0].Rows[i]["SubW"].ToString());
+                                chkField.Checked = true;
                             }
                             else
                             {
-                                parameter.Checked = false;
+                                chkField.Checked = false;
                             }
                         }
                     }
