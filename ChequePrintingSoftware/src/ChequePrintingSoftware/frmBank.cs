@@ -69,7 +69,7 @@ namespace ChequePrintingSoftware
         }
 
         /// <summary>
-        /// Empties the field, falls back to a new bank and lists the companies again.
+        /// Empties the field, falls back to a new bank and lists the banks again.
         /// </summary>
         private void btnClear_Click(object sender, EventArgs e)
         {
